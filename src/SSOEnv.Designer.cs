@@ -1,4 +1,3 @@
-using WinFormAnimation;
 using System.Drawing;
 using System.Windows.Forms;
 

@@ -7,8 +7,8 @@ using Newtonsoft.Json.Linq;
 
 namespace galvivo {
     public partial class SSOStateList : System.Windows.Forms.UserControl {
-        private ComboListItem comboItem;
-        private ComboListItem m_selComboListItem;
+        private EnvComListItem comboItem;
+        private EnvComListItem m_selComboListItem;
         public int      m_nSelIndex;
         public string   m_strCurLabel;
 
@@ -18,7 +18,7 @@ namespace galvivo {
         /// </summary>
         public void SetList(JArray arrayList) {
             for(int i = 0; i < arrayList.Count; i++) {
-                comboItem = new ComboListItem();
+                comboItem = new EnvComListItem();
                 comboItem.Location = new System.Drawing.Point(8, 8 + i * 40);
                 comboItem.SetIndex(i);
                 if(i == m_nSelIndex) {
@@ -49,8 +49,8 @@ namespace galvivo {
             EventHandler handler = SSOState_ComboListItem_Click;
             if(handler != null) {
                 m_selComboListItem.SetSelection(false);
-                m_nSelIndex = ((ComboListItem)sender).GetIndex();
-                m_selComboListItem = (ComboListItem)sender;
+                m_nSelIndex = ((EnvComListItem)sender).GetIndex();
+                m_selComboListItem = (EnvComListItem)sender;
                 m_selComboListItem.SetSelection(true);
                 m_strCurLabel = m_selComboListItem.GetLabel();
                 handler(this, e);

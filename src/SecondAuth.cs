@@ -5,7 +5,6 @@ using System.Drawing.Drawing2D;
 using galvivo.Properties;
 using Newtonsoft.Json.Linq;
 using System.Runtime.InteropServices;
-using CSFramework;
 
 
 namespace galvivo

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Globalization;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using WinFormAnimation;
 
 namespace galvivo
 {
