@@ -1,12 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Reflection;
-using System.Runtime.InteropServices;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using galvivo.Example;
 using Newtonsoft.Json.Linq;
-using galvivo;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -14,49 +14,38 @@ using Xunit;
 namespace galvivo.Tests
 {
     /// <summary>
-    /// Plays the native host for one dialog: opens it through UIMgr.Init on a thread of its own,
-    /// records what the dialog sends, answers with the given replies inside the callback, and
-    /// closes it with UIClose.
+    /// Opens one dialog the way the example host does (native callback, replies, UIClose) on a
+    /// thread of its own, records what the dialog sends, and reaches into the open form.
     /// </summary>
     sealed class Dialog : IDisposable
     {
         static int counter;
         public readonly string Key = "test" + Interlocked.Increment(ref counter);
         public readonly List<JObject> Sent = new List<JObject>();
-        readonly UIMgr mgr = new UIMgr();
-        readonly Dictionary<string, string[]> replies;
-        readonly Delegate callback;
-        readonly IntPtr block;
-        readonly Task run;
+        public readonly Host Host;
+        public readonly Task Run;
         public readonly Form Form;
 
-        public Dialog(int uiType, Type callbackType, Dictionary<string, string[]> replies)
+        public static JObject Replies(string file)
         {
-            this.replies = replies;
-            callback = Delegate.CreateDelegate(callbackType, this, nameof(OnMessage));
-            var init = new _STPARAM_INIT { nUIType = uiType, strKey = Key, strTitle = "Title", pCallBackMethod = Marshal.GetFunctionPointerForDelegate(callback) };
-            block = Marshal.AllocHGlobal(Marshal.SizeOf(init));
-            Marshal.StructureToPtr(init, block, false);
-            run = Task.Run(() => mgr.Init(block));
-            for (int i = 0; i < 200 && Form == null; i++)
+            return JObject.Parse(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "replies", file)));
+        }
+
+        public Dialog(int uiType, JObject replies)
+        {
+            Host = new Host(replies);
+            Host.Received += (key, message) => { lock (Sent) Sent.Add(message); };
+            Run = Task.Run(() => Host.Open(uiType, Key, "Title"));
+            for (int i = 0; i < 200 && Form == null && !Run.IsCompleted; i++)
             {
                 Thread.Sleep(50);
                 if (UIMgr.dict != null && UIMgr.dict.TryGetValue(Key, out var info) && info.uiForm.IsHandleCreated && info.uiForm.Visible)
                     Form = info.uiForm;
             }
-            Assert.NotNull(Form);
+            Assert.True(Form != null, Run.Exception?.ToString());
         }
 
-        void OnMessage(IntPtr key, IntPtr msg)
-        {
-            var json = JObject.Parse(Marshal.PtrToStringUni(msg));
-            lock (Sent) Sent.Add(json);
-            if (replies.TryGetValue((string)json["msgtype"], out var answers))
-                foreach (var answer in answers)
-                    mgr.UISendMesage(Marshal.PtrToStringUni(key), answer);
-        }
-
-        /// <summary>Runs a private member of the form (a designer-wired handler) on its UI thread.</summary>
+        /// <summary>Runs a member of the form (a designer-wired handler) on its UI thread.</summary>
         public object Call(string name, params object[] args)
         {
             var method = Form.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
@@ -71,9 +60,8 @@ namespace galvivo.Tests
 
         public void Dispose()
         {
-            mgr.UIClose(Key);
-            Assert.True(run.Wait(10000), "the dialog did not close");
-            Marshal.FreeHGlobal(block);
+            Host.Manager.UIClose(Key);
+            Assert.True(Run.Wait(10000), "the dialog did not close");
         }
     }
 }

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -7,13 +6,10 @@ namespace galvivo.Tests
 {
     public class LoginTests
     {
-        const string Init = @"{""msgtype"":""SSO_INIT_SETTING"",""resource"":{""IDS_SSO_USERID"":""User ID"",""IDS_SSO_LOGIN"":""Sign in""},
-            ""msg"":{""show_autologin"":true,""show_saveid"":true,""autologin"":false,""saveid"":true,""userid"":""user1"",""logintype"":1}}";
-
         [Fact]
         public void SubmitSendsTheCredentialsToTheHost()
         {
-            using (var dialog = new Dialog(1, typeof(Login.PFNMESSAGECALLBACK), new Dictionary<string, string[]> { ["SSO_INIT_SETTING"] = new[] { Init } }))
+            using (var dialog = new Dialog(1, Dialog.Replies("1-Login.json")))
             {
                 Assert.Equal("Sign in", dialog.Field<Label>("label_OK").Text);
                 dialog.Form.Invoke(new MethodInvoker(() => dialog.Field<TextBox>("textPassword").Text = "secret"));
