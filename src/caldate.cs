@@ -19,7 +19,7 @@ namespace galvivo
         public caldate()
         {
             monthCalendar = new MonthCalendar();
-            monthCalendar.Location = new Point(4, 4);
+            monthCalendar.Location = new Point(2, 2);
             monthCalendar.MaxSelectionCount = 1;
             // DateSelected, not DateChanged: the month arrows change the date too, and they must
             // not close the pop-up.

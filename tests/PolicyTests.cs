@@ -1,0 +1,72 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace galvivo.Tests
+{
+    /// <summary>The policy page of SSOSetting (UI type 2) with the type-2 sample.</summary>
+    public class PolicyTests
+    {
+        static T Get<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+        }
+
+        static void Run(object owner, string name, params object[] args)
+        {
+            owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, args);
+        }
+
+        /// <summary>Clicks row <paramref name="row"/> of a pop-up list, as the user does.</summary>
+        static void Pick(Control list, int row)
+        {
+            var item = list.Controls.OfType<EnvComListItem>().Single(i => i.GetIndex() == row);
+            Run(item, "pictureBox_ComboListItem_Click", item, EventArgs.Empty);
+        }
+
+        [Fact]
+        public void PickingASecurityLevelFromItsPopUpShowsThatLevelsRights()
+        {
+            using (var dialog = new Dialog(2, Dialog.Replies("2-SSOSetting.json")))
+            {
+                var policy = dialog.Field<ssosetting_policy>("ssosetting_policy");
+                dialog.Form.Invoke(new MethodInvoker(() =>
+                {
+                    Assert.Equal("Confidential", Get<Label>(policy, "labelSecLevel").Text);
+                    Assert.False(Get<Label>(policy, "label_Company_None").Visible);
+
+                    Run(policy, "pictureBox_securityLevel_Click", null, EventArgs.Empty);
+                    var dropDown = Get<ToolStripDropDown>(policy, "_toolStripDropDown_SecurityLevel");
+                    Assert.True(dropDown.Visible);
+                    Pick(Get<Control>(policy, "psecuritylevel_list"), 1);
+
+                    Assert.Equal("Internal", Get<Label>(policy, "labelSecLevel").Text);
+                    Assert.True(Get<Label>(policy, "label_Company_None").Visible);
+                    Assert.False(dropDown.Visible);
+                }));
+            }
+        }
+
+        [Fact]
+        public void TheAccessDateLabelPaintsAndLeavesItsGraphicsUsable()
+        {
+            using (var dialog = new Dialog(2, Dialog.Replies("2-SSOSetting.json")))
+            {
+                var policy = dialog.Field<ssosetting_policy>("ssosetting_policy");
+                dialog.Form.Invoke(new MethodInvoker(() =>
+                {
+                    var label = Get<Label>(policy, "labelAccessDate");
+                    using (var bitmap = new Bitmap(label.Width, label.Height))
+                    using (var graphics = Graphics.FromImage(bitmap))
+                    {
+                        Run(policy, "labelAccessDate_paint", label, new PaintEventArgs(graphics, label.ClientRectangle));
+                        graphics.FillRectangle(Brushes.White, label.ClientRectangle);
+                    }
+                }));
+            }
+        }
+    }
+}
