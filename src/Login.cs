@@ -63,6 +63,7 @@ namespace galvivo
                 if (m_bNotopmost == true)
                 {    // not use topmost windows.
                     this.TopMost = false;
+                    cp.ExStyle &= ~WS_EX_TOPMOST;
                 } else
                 {
                     cp.ExStyle |= WS_EX_TOPMOST;
@@ -220,6 +221,7 @@ namespace galvivo
                 // Once this is non-null, textId_Click and textPassword_Click stop swapping the
                 // edit frames, so the error frames set below stay visible.
                 m_strShowMessage = (string)showmessage;
+                stopProgress();
                 labelError.Show();
                 labelError.Text = m_strShowMessage;
                 // The button, its label and the checkboxes move down by 28 pixels (340 to 368, 400
@@ -518,6 +520,7 @@ namespace galvivo
             // Error text from an earlier attempt is cleared before each send.
             labelError.Text = "";
             labelError.Hide();
+            startProgress();
             JObject login_data = new JObject();
             // Example:
             // {"msgtype":"SSO_OK_BUTTON","msg":{"userid":"u1","password":"p","autologin":false,"saveid":true}}.

@@ -112,8 +112,8 @@ namespace galvivo
             else if (token.ToString() == "SSO_SHOW_ERRMSG") {
                 JToken tempMsg = result["msg"];
                 JToken tempMsgType = tempMsg["showmessage"];
-                // Once this is non-null, entering the current or new password box no longer resets
-                // the frames, so the red error frames set below stay visible.
+                // Once this is non-null, entering any of the three boxes no longer resets the
+                // frames, so the red error frames set below stay visible.
                 m_strShowMessage = (string)tempMsgType;
                 label_ChangePassword_Error.Text = m_strShowMessage;
                 label_ChangePassword_Error.Show();
@@ -416,13 +416,16 @@ namespace galvivo
         {
             text_NewCPassword.Focus();
 
-            Bitmap NewC_b = null;
-            NewC_b = new Bitmap(global::galvivo.Properties.Resources.changepassword_edit);
-            pictureBox_Cur_Password.Image = NewC_b;
-            NewC_b = new Bitmap(global::galvivo.Properties.Resources.changepassword_edit);
-            pictureBox_New_Password.Image = NewC_b;
-            NewC_b = new Bitmap(global::galvivo.Properties.Resources.changepassword_edit_over);
-            pictureBox_NewC_Password.Image = NewC_b;
+            if (this.m_strShowMessage == null)
+            {
+                Bitmap NewC_b = null;
+                NewC_b = new Bitmap(global::galvivo.Properties.Resources.changepassword_edit);
+                pictureBox_Cur_Password.Image = NewC_b;
+                NewC_b = new Bitmap(global::galvivo.Properties.Resources.changepassword_edit);
+                pictureBox_New_Password.Image = NewC_b;
+                NewC_b = new Bitmap(global::galvivo.Properties.Resources.changepassword_edit_over);
+                pictureBox_NewC_Password.Image = NewC_b;
+            }
         }
 
         /// <summary>

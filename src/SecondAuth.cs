@@ -271,6 +271,10 @@ namespace galvivo
         }
         private void pbbuttonOk_MouseUp(object sender, MouseEventArgs e)
         {
+            System.Drawing.Bitmap newbmp = null;
+            newbmp = new Bitmap(Resources.btn_ok);
+            this.buttonOK.Image = newbmp;
+            labelOK.BackColor = System.Drawing.Color.FromArgb(49, 130, 246);
         }
         /// <summary>
         /// Clicks on buttonOK and labelOK and Enter in the password box all send this. An empty

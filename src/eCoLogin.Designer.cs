@@ -102,6 +102,7 @@ namespace galvivo
             // 
             this.textPassword.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.textPassword.Font = new System.Drawing.Font("Segoe UI", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.textPassword.ForeColor = System.Drawing.Color.FromArgb(37, 45, 56);
             this.textPassword.Location = new System.Drawing.Point(50, 343);
             this.textPassword.Name = "textPassword";
             this.textPassword.PasswordChar = '•';
@@ -116,6 +117,7 @@ namespace galvivo
             // 
             this.textId.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.textId.Font = new System.Drawing.Font("Segoe UI", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.textId.ForeColor = System.Drawing.Color.FromArgb(37, 45, 56);
             this.textId.Location = new System.Drawing.Point(50, 283);
             this.textId.Name = "textId";
             this.textId.Size = new System.Drawing.Size(280, 19);
@@ -129,11 +131,13 @@ namespace galvivo
             // 
             this.text_eCoAddress.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.text_eCoAddress.Font = new System.Drawing.Font("Segoe UI", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.text_eCoAddress.ForeColor = System.Drawing.Color.FromArgb(37, 45, 56);
             this.text_eCoAddress.Location = new System.Drawing.Point(50, 223);
             this.text_eCoAddress.Name = "text_eCoAddress";
             this.text_eCoAddress.Size = new System.Drawing.Size(280, 19);
             this.text_eCoAddress.TabIndex = 0;
             this.text_eCoAddress.Click += new System.EventHandler(this.text_eCoAddress_click);
+            this.text_eCoAddress.Enter += new System.EventHandler(this.text_eCoAddress_click);
             this.text_eCoAddress.KeyUp += new System.Windows.Forms.KeyEventHandler(this.text_eCoAddress_KeyUp);
             // 
             // labelError
@@ -175,7 +179,6 @@ namespace galvivo
             this.label_address.TabIndex = 40;
             this.label_address.Text = "https://sso.example";
             this.label_address.Click += new System.EventHandler(this.text_eCoAddress_click);
-            this.label_address.Enter += new System.EventHandler(this.text_eCoAddress_click);
             // 
             // buttonOK
             // 

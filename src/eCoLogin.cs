@@ -117,6 +117,7 @@ namespace galvivo
                 {
                     textId.Text = strUserid;
                     textPassword.Select();
+                    label_id.Hide();
                 }
             }
             else if (strMsgType.ToString().Equals("SSO_SHOW_ERRMSG"))
@@ -441,7 +442,7 @@ namespace galvivo
         {
             if (e.KeyCode == Keys.Return)
             {
-                pbbutton_submit(sender, e);
+                this.pbbuttonOk_MouseDown(null, null);
             }
         }
 
@@ -449,7 +450,7 @@ namespace galvivo
         {
             if (e.KeyCode == Keys.Return)
             {
-                pbbutton_submit(sender, e);
+                this.pbbuttonOk_MouseDown(null, null);
             }
         }
         /// <summary>
@@ -510,6 +511,7 @@ namespace galvivo
             if (e.KeyCode == Keys.Return)
             {
                 this.pbbutton_submit(sender, e);
+                this.pbbuttonOk_MouseUp(null, null);
             }
             else
             {
@@ -550,6 +552,7 @@ namespace galvivo
             if (e.KeyCode == Keys.Return)
             {
                 this.pbbutton_submit(sender, e);
+                this.pbbuttonOk_MouseUp(null, null);
             }
             else
             {

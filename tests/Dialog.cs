@@ -52,6 +52,23 @@ namespace galvivo.Tests
             return Form.Invoke(new Func<object>(() => method.Invoke(Form, args)));
         }
 
+        /// <summary>Runs <paramref name="action"/> on the form's UI thread.</summary>
+        public void Ui(Action action)
+        {
+            Form.Invoke(action);
+        }
+
+        /// <summary>Answers the dialog as the host does, from its UI thread.</summary>
+        public void Send(string json)
+        {
+            Ui(() => Host.Manager.UISendMesage(Key, json));
+        }
+
+        public int Count(string msgtype)
+        {
+            lock (Sent) return Sent.FindAll(m => (string)m["msgtype"] == msgtype).Count;
+        }
+
         public T Field<T>(string name)
         {
             var field = Form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
