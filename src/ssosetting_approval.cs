@@ -161,8 +161,9 @@ namespace galvivo
 
         }
         /// <summary>
-        /// A null array leaves the rows and the total untouched. An empty array still updates the
-        /// total label but adds no rows.
+        /// A null array leaves the rows and the total untouched. Otherwise the rows shown, and
+        /// their hover, check-all and delete state, are replaced by this page's, shown from the
+        /// top. An empty array still updates the total label but adds no rows.
         /// </summary>
         public void SetJconArray(JArray approval,int nTot)
         {
@@ -171,6 +172,20 @@ namespace galvivo
                 return;
             m_nTot = nTot;
             label_Tot.Text = m_nTot.ToString();
+
+            for (int n = panel_border.Controls.Count - 1; n >= 0; n--)
+            {
+                if (panel_border.Controls[n].Name == "ssosetting_approval_item")
+                    panel_border.Controls.RemoveAt(n);
+            }
+            m_pCurItem = null;
+            m_bAllCheck = false;
+            pictureBox_AllCheck.Image = new Bitmap(Properties.Resources.approval_column_check_off);
+            pictureBox_delete_icon.Hide();
+            label_delete.Hide();
+            // Rows are placed in client coordinates, so the list goes back to its top first.
+            panel_border.AutoScrollPosition = new Point(0, 0);
+            panelScroll.Invalidate();
 
             int nCnt = m_ApprovalArray.Count;
             if (nCnt == 0)

@@ -84,7 +84,7 @@ namespace galvivo
 
 
             // i walks page indices from the current one, and j counts how many were walked, at
-            // most ten. A button is shown only when i matches its 0-9 number.
+            // most ten. The current index starts a group, so j is page i's 0-9 button slot.
             i = m_nCurPageIndex;
             j = 0;
 
@@ -94,43 +94,43 @@ namespace galvivo
                 {
                     break;
                 }
-                if (i == 0)
+                if (j == 0)
                 {
                     pictureBox_1.Show();
                 }
-                else if(i == 1)
+                else if(j == 1)
                 {
                     pictureBox_2.Show();
                 }
-                else if(i == 2)
+                else if(j == 2)
                 {
                     pictureBox_3.Show();
                 }
-                else if(i == 3)
+                else if(j == 3)
                 {
                     pictureBox_4.Show();
                 }
-                else if(i == 4)
+                else if(j == 4)
                 {
                     pictureBox_5.Show();
                 }
-                else if(i == 5)
+                else if(j == 5)
                 {
                     pictureBox_6.Show();
                 }
-                else if(i == 6)
+                else if(j == 6)
                 {
                     pictureBox_7.Show();
                 }
-                else if(i == 7)
+                else if(j == 7)
                 {
                     pictureBox_8.Show();
                 }
-                else if(i == 8)
+                else if(j == 8)
                 {
                     pictureBox_9.Show();
                 }
-                else if(i == 9)
+                else if(j == 9)
                 {
                     pictureBox_10.Show();
                 }
@@ -189,8 +189,8 @@ namespace galvivo
         public void init(int nTot)
         {
             m_nTotRow = nTot;
-            // Integer division plus one, so 85 rows at 40 per page gives 85 / 40 + 1 = 3 pages.
-            m_nTotPage = m_nTotRow / m_nPagePerRow + 1;
+            // Rounded up, so 85 rows at 40 per page give 3 pages and 80 rows give 2.
+            m_nTotPage = (m_nTotRow + m_nPagePerRow - 1) / m_nPagePerRow;
             if(m_nTotPage > 1)
             {
                 // Only the first call with more than one page selects page 1 and gives the first

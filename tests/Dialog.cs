@@ -46,16 +46,19 @@ namespace galvivo.Tests
         }
 
         /// <summary>Runs a member of the form (a designer-wired handler) on its UI thread.</summary>
-        public object Call(string name, params object[] args)
+        public void Call(string name, params object[] args)
         {
             var method = Form.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-            return Form.Invoke(new Func<object>(() => method.Invoke(Form, args)));
+            Ui(() => method.Invoke(Form, args));
         }
 
-        /// <summary>Runs <paramref name="action"/> on the form's UI thread.</summary>
+        /// <summary>
+        /// Runs <paramref name="action"/> on the form's UI thread. (Mono's Invoke runs it on the
+        /// caller's thread when the form was made on another one; BeginInvoke posts it.)
+        /// </summary>
         public void Ui(Action action)
         {
-            Form.Invoke(action);
+            Form.EndInvoke(Form.BeginInvoke(action));
         }
 
         /// <summary>Answers the dialog as the host does, from its UI thread.</summary>

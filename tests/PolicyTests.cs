@@ -33,7 +33,7 @@ namespace galvivo.Tests
             using (var dialog = new Dialog(2, Dialog.Replies("2-SSOSetting.json")))
             {
                 var policy = dialog.Field<ssosetting_policy>("ssosetting_policy");
-                dialog.Form.Invoke(new MethodInvoker(() =>
+                dialog.Ui(() =>
                 {
                     Assert.Equal("Confidential", Get<Label>(policy, "labelSecLevel").Text);
                     Assert.False(Get<Label>(policy, "label_Company_None").Visible);
@@ -46,7 +46,7 @@ namespace galvivo.Tests
                     Assert.Equal("Internal", Get<Label>(policy, "labelSecLevel").Text);
                     Assert.True(Get<Label>(policy, "label_Company_None").Visible);
                     Assert.False(dropDown.Visible);
-                }));
+                });
             }
         }
 
@@ -56,7 +56,7 @@ namespace galvivo.Tests
             using (var dialog = new Dialog(2, Dialog.Replies("2-SSOSetting.json")))
             {
                 var policy = dialog.Field<ssosetting_policy>("ssosetting_policy");
-                dialog.Form.Invoke(new MethodInvoker(() =>
+                dialog.Ui(() =>
                 {
                     var label = Get<Label>(policy, "labelAccessDate");
                     using (var bitmap = new Bitmap(label.Width, label.Height))
@@ -65,7 +65,7 @@ namespace galvivo.Tests
                         Run(policy, "labelAccessDate_paint", label, new PaintEventArgs(graphics, label.ClientRectangle));
                         graphics.FillRectangle(Brushes.White, label.ClientRectangle);
                     }
-                }));
+                });
             }
         }
     }

@@ -1,0 +1,87 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace galvivo.Tests
+{
+    /// <summary>The approval list of SSOSetting (UI type 2) and its pages bar, with the type-2 sample.</summary>
+    public class ApprovalTests
+    {
+        static T Get<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+        }
+
+        static void Run(object owner, string name)
+        {
+            owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, new object[] { null, EventArgs.Empty });
+        }
+
+        static Dialog Open(int total)
+        {
+            var replies = Dialog.Replies("2-SSOSetting.json");
+            replies["SSO_INIT_SETTING"][0]["msg"]["approvalTotCount"] = total;
+            replies["PUSH_INFO"][0]["msg"]["approvalTotCount"] = total;
+            return new Dialog(2, replies);
+        }
+
+        [Fact]
+        public void APageAnswerReplacesTheRowsShownAndTheirState()
+        {
+            using (var dialog = Open(85))
+            {
+                var approval = dialog.Field<ssosetting_approval>("ssosetting_approval");
+                var list = Get<Panel>(approval, "panel_border");
+                dialog.Ui(() =>
+                {
+                    Run(dialog.Form, "pictureBox_approval_Click");
+                    Run(approval, "pictureBox_AllCheck_click");
+                    list.AutoScrollPosition = new System.Drawing.Point(0, 1000);
+                    Run(Get<ssosetting_approval_pages>(approval, "m_Pages"), "pictureBox_2_Click");
+                });
+
+                var request = dialog.Sent.Last(m => (string)m["msgtype"] == "PUSH_INFO");
+                Assert.Equal(40, (int)request["msg"]["startindex"]);
+                var rows = list.Controls.OfType<ssosetting_approval_item>().ToList();
+                Assert.Equal(Enumerable.Range(41, 40).Select(n => "g-00" + n), rows.Select(r => r.m_strGuid));
+                Assert.All(rows, r => Assert.False(r.m_bCheck));
+                Assert.False(Get<bool>(approval, "m_bAllCheck"));
+                Assert.False(Get<PictureBox>(approval, "pictureBox_delete_icon").Visible);
+                Assert.Equal(0, list.VerticalScroll.Value);
+            }
+        }
+
+        [Theory]
+        [InlineData(80, 2)]
+        [InlineData(85, 3)]
+        public void ThePageCountIsTheTotalOverFortyRoundedUp(int total, int pages)
+        {
+            using (var dialog = Open(total))
+            {
+                var bar = Get<ssosetting_approval_pages>(dialog.Field<ssosetting_approval>("ssosetting_approval"), "m_Pages");
+                Assert.Equal(pages, Get<int>(bar, "m_nTotPage"));
+            }
+        }
+
+        [Fact]
+        public void BackFromAShortLastGroupShowsAllTenButtons()
+        {
+            using (var dialog = Open(1000))
+            {
+                var bar = Get<ssosetting_approval_pages>(dialog.Field<ssosetting_approval>("ssosetting_approval"), "m_Pages");
+                Func<int> shown = () => Enumerable.Range(1, 10).Count(n => Get<PictureBox>(bar, "pictureBox_" + n).Visible);
+                dialog.Ui(() =>
+                {
+                    Run(dialog.Form, "pictureBox_approval_Click");
+                    Run(bar, "pictureBox_Right_Click");
+                    Run(bar, "pictureBox_Right_Click");
+                    Assert.Equal(5, shown());
+                    Run(bar, "pictureBox_Left_Click");
+                    Assert.Equal(10, shown());
+                });
+            }
+        }
+    }
+}
