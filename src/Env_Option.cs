@@ -126,13 +126,11 @@ namespace galvivo
                 m_bDRMON = false;
             }
 
-            // When off, the initial image is the hover image, not the plain unchecked one. Mouse
-            // leave later swaps in the unchecked image.
             Bitmap tmpBitMap = null;
             if (m_bDRMON == true)
                 tmpBitMap = new Bitmap(Properties.Resources.checkboxon);
             else
-                tmpBitMap = new Bitmap(Properties.Resources.checkboxover);
+                tmpBitMap = new Bitmap(Properties.Resources.checkboxoff);
 
             picture_DRM_ON.Image = tmpBitMap;
         }
@@ -260,18 +258,19 @@ namespace galvivo
         }
 
         /// <summary>
-        /// The label click also lands here. The checkbox image is not redrawn here. The next mouse
-        /// move over or leave from the picture draws it from m_bDRMON.
+        /// The label click also lands here.
         /// </summary>
         private void picture_DRM_ON_click(object sender, EventArgs e)
         {
             if (m_bDRMON == true)
             {
                 m_bDRMON = false;
+                picture_DRM_ON.Image = new Bitmap(Properties.Resources.checkboxoff);
             }
             else
             {
                 m_bDRMON = true;
+                picture_DRM_ON.Image = new Bitmap(Properties.Resources.checkboxon);
             }
 
             m_ssoEnv.SetDRMOnOffClick(m_bDRMON);

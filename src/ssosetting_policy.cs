@@ -506,10 +506,14 @@ namespace galvivo
                 pictureBox_Company_FSE.Hide();
             }
 
-            // A period of "0" is never written to the label.
+            // A period of "0" shows no days.
             if (objByStateValue["availablePeriod"].ToString() != "0")
             {
                 label_Company_AccessDate.Text = objByStateValue["availablePeriod"].ToString();
+            }
+            else
+            {
+                label_Company_AccessDate.Text = "";
             }
             
             // A section that denies all eleven rights is shown the same way as one with no
@@ -687,6 +691,10 @@ namespace galvivo
             {
                 label_MyDoc_AccessDate.Text = objByStateValue["availablePeriod"].ToString();
             }
+            else
+            {
+                label_MyDoc_AccessDate.Text = "";
+            }
             
             if (!bR && !bE && !bP && !bC && !bCR && !bPW &&
                 !bEX && !bD && !bCSL && !bM && !bFSE)
@@ -860,6 +868,10 @@ namespace galvivo
             if (objByStateValue["availablePeriod"].ToString() != "0")
             {
                 label_Group_AccessDate.Text = objByStateValue["availablePeriod"].ToString();
+            }
+            else
+            {
+                label_Group_AccessDate.Text = "";
             }
             
             if (!bR && !bE && !bP && !bC && !bCR && !bPW &&
@@ -1035,6 +1047,10 @@ namespace galvivo
             {
                 label_DMD_AccessDate.Text = objByStateValue["availablePeriod"].ToString();
             }
+            else
+            {
+                label_DMD_AccessDate.Text = "";
+            }
             
             if (!bR && !bE && !bP && !bC && !bCR && !bPW &&
                 !bEX && !bD && !bCSL && !bM && !bFSE)
@@ -1077,11 +1093,10 @@ namespace galvivo
                 }
             }
 
-            // When no permission entry has the selected class code, the drop-down closes and the
-            // four rows keep what they showed before.
+            // When no permission entry has the selected class code, the four rows keep what they
+            // showed before. Each picker closes its own drop-down after this call.
             if (i == nCount)
             {
-                _toolStripDropDown_SecurityLevel.Close();
                 return;
             }
 

@@ -36,12 +36,15 @@ namespace galvivo.Tests
         [Fact]
         public void EnteringTheEcoAddressBoxHighlightsItsFrame()
         {
+            Art.Use();
             using (var dialog = new Dialog(11, Dialog.Replies("11-eCoLogin.json")))
             {
                 var frame = dialog.Field<PictureBox>("pictureBox_address");
-                var before = frame.Image;
-                dialog.Ui(() => dialog.Form.ActiveControl = dialog.Field<TextBox>("text_eCoAddress"));
-                Assert.NotSame(before, frame.Image);
+                dialog.Ui(() =>
+                {
+                    dialog.Form.ActiveControl = dialog.Field<TextBox>("text_eCoAddress");
+                    Assert.True(Art.Shows(frame.Image, "sso_edit_active"));
+                });
             }
         }
 
@@ -61,15 +64,16 @@ namespace galvivo.Tests
         [Fact]
         public void PasswordChangeConfirmBoxKeepsTheErrorFrames()
         {
+            Art.Use();
             using (var dialog = new Dialog(3, Dialog.Replies("3-PasswordChange.json")))
             {
                 dialog.Call("pictureBox_ChangePassword_Click", null, null);
-                var frames = new[] { "pictureBox_Cur_Password", "pictureBox_New_Password", "pictureBox_NewC_Password" };
-                var errorImages = System.Array.ConvertAll(frames, name => dialog.Field<PictureBox>(name).Image);
-
                 dialog.Call("label_newpassword_c_click", null, null);
-                for (int i = 0; i < frames.Length; i++)
-                    Assert.Same(errorImages[i], dialog.Field<PictureBox>(frames[i]).Image);
+                dialog.Ui(() =>
+                {
+                    foreach (var name in new[] { "pictureBox_Cur_Password", "pictureBox_New_Password", "pictureBox_NewC_Password" })
+                        Assert.True(Art.Shows(dialog.Field<PictureBox>(name).Image, "changepassword_edit_err"));
+                });
             }
         }
     }

@@ -51,6 +51,44 @@ namespace galvivo.Tests
         }
 
         [Fact]
+        public void AStateWithAPeriodOfZeroShowsNoDays()
+        {
+            using (var dialog = new Dialog(2, Dialog.Replies("2-SSOSetting.json")))
+            {
+                var policy = dialog.Field<ssosetting_policy>("ssosetting_policy");
+                var rows = new[] { "label_Company_AccessDate", "label_MyDoc_AccessDate", "label_Group_AccessDate", "label_DMD_AccessDate" };
+                dialog.Ui(() =>
+                {
+                    Assert.All(rows, row => Assert.Equal("30", Get<Label>(policy, row).Text));
+                    Run(policy, "pictureBox_State_Click", null, EventArgs.Empty);
+                    Pick(Get<Control>(policy, "pSSOStateList"), 2);
+
+                    Assert.Equal("Takeout", Get<Label>(policy, "labelSSOState").Text);
+                    Assert.All(rows, row => Assert.Equal("", Get<Label>(policy, row).Text));
+                });
+            }
+        }
+
+        [Fact]
+        public void AStatePickedFirstUnderALevelWithoutPermissionsClosesOnlyItsOwnList()
+        {
+            var replies = Dialog.Replies("2-SSOSetting.json");
+            replies["SSO_INIT_SETTING"][0]["msg"]["DocClassListContent"][0]["code"] = "C9";
+            using (var dialog = new Dialog(2, replies))
+            {
+                var policy = dialog.Field<ssosetting_policy>("ssosetting_policy");
+                dialog.Ui(() =>
+                {
+                    Run(policy, "pictureBox_State_Click", null, EventArgs.Empty);
+                    Pick(Get<Control>(policy, "pSSOStateList"), 1);
+
+                    Assert.Equal("Offline", Get<Label>(policy, "labelSSOState").Text);
+                    Assert.False(Get<ToolStripDropDown>(policy, "_toolStripDropDown_SSOState").Visible);
+                });
+            }
+        }
+
+        [Fact]
         public void TheAccessDateLabelPaintsAndLeavesItsGraphicsUsable()
         {
             using (var dialog = new Dialog(2, Dialog.Replies("2-SSOSetting.json")))

@@ -1,0 +1,35 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace galvivo.Tests
+{
+    /// <summary>SSOEnv's option tab (UI type 12) with the type 4/12/13 sample.</summary>
+    public class EnvTests
+    {
+        [Fact]
+        public void TheDrmBoxStartsUncheckedAndFollowsAClickOnItsLabel()
+        {
+            Art.Use();
+            var replies = Dialog.Replies("4-12-13-SSOEnv.json");
+            replies["SSO_INIT_SETTING"][0]["msg"]["drmonoff"] = 0;
+            using (var dialog = new Dialog(12, replies))
+            {
+                var option = dialog.Field<Env_Option>("env_Option");
+                Func<string, object> get = name => typeof(Env_Option).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(option);
+                var box = (PictureBox)get("picture_DRM_ON");
+                dialog.Ui(() =>
+                {
+                    Assert.True(Art.Shows(box.Image, "checkboxoff"));
+                    typeof(Env_Option).GetMethod("picture_DRM_ON_click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(option, new object[] { get("label_DRM_ON"), EventArgs.Empty });
+                    Assert.True(Art.Shows(box.Image, "checkboxon"));
+                });
+                var sent = dialog.Sent.Last();
+                Assert.Equal("SSO_DRM_ON_OFF", (string)sent["msgtype"]);
+                Assert.True((bool)sent["msg"]["on"]);
+            }
+        }
+    }
+}
