@@ -1,24 +1,15 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
 namespace galvivo.Tests
 {
+    using static Dialog;
+
     /// <summary>The approval list of SSOSetting (UI type 2) and its pages bar, with the type-2 sample.</summary>
     public class ApprovalTests
     {
-        static T Get<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
-        }
-
-        static void Run(object owner, string name)
-        {
-            owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, new object[] { null, EventArgs.Empty });
-        }
-
         static Dialog Open(int total)
         {
             var replies = Dialog.Replies("2-SSOSetting.json");
@@ -36,10 +27,10 @@ namespace galvivo.Tests
                 var list = Get<Panel>(approval, "panel_border");
                 dialog.Ui(() =>
                 {
-                    Run(dialog.Form, "pictureBox_approval_Click");
-                    Run(approval, "pictureBox_AllCheck_click");
+                    RunHandler(dialog.Form, "pictureBox_approval_Click", null, EventArgs.Empty);
+                    RunHandler(approval, "pictureBox_AllCheck_click", null, EventArgs.Empty);
                     list.AutoScrollPosition = new System.Drawing.Point(0, 1000);
-                    Run(Get<ssosetting_approval_pages>(approval, "m_Pages"), "pictureBox_2_Click");
+                    RunHandler(Get<ssosetting_approval_pages>(approval, "m_Pages"), "pictureBox_2_Click", null, EventArgs.Empty);
                 });
 
                 var request = dialog.Sent.Last(m => (string)m["msgtype"] == "PUSH_INFO");
@@ -74,11 +65,11 @@ namespace galvivo.Tests
                 Func<int> shown = () => Enumerable.Range(1, 10).Count(n => Get<PictureBox>(bar, "pictureBox_" + n).Visible);
                 dialog.Ui(() =>
                 {
-                    Run(dialog.Form, "pictureBox_approval_Click");
-                    Run(bar, "pictureBox_Right_Click");
-                    Run(bar, "pictureBox_Right_Click");
+                    RunHandler(dialog.Form, "pictureBox_approval_Click", null, EventArgs.Empty);
+                    RunHandler(bar, "pictureBox_Right_Click", null, EventArgs.Empty);
+                    RunHandler(bar, "pictureBox_Right_Click", null, EventArgs.Empty);
                     Assert.Equal(5, shown());
-                    Run(bar, "pictureBox_Left_Click");
+                    RunHandler(bar, "pictureBox_Left_Click", null, EventArgs.Empty);
                     Assert.Equal(10, shown());
                 });
             }

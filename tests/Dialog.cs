@@ -45,11 +45,22 @@ namespace galvivo.Tests
             Assert.True(Form != null, Run.Exception?.ToString());
         }
 
+        /// <summary>Reads a field of <paramref name="owner"/>, private ones too.</summary>
+        public static T Get<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+        }
+
+        /// <summary>Runs a method of <paramref name="owner"/> (a designer-wired handler) on the calling thread.</summary>
+        public static void RunHandler(object owner, string name, params object[] args)
+        {
+            owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, args);
+        }
+
         /// <summary>Runs a member of the form (a designer-wired handler) on its UI thread.</summary>
         public void Call(string name, params object[] args)
         {
-            var method = Form.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-            Ui(() => method.Invoke(Form, args));
+            Ui(() => RunHandler(Form, name, args));
         }
 
         /// <summary>
@@ -74,8 +85,7 @@ namespace galvivo.Tests
 
         public T Field<T>(string name)
         {
-            var field = Form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-            return (T)field.GetValue(Form);
+            return Get<T>(Form, name);
         }
 
         public void Dispose()

@@ -1,11 +1,12 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
 namespace galvivo.Tests
 {
+    using static Dialog;
+
     /// <summary>SSOEnv's option tab (UI type 12) with the type 4/12/13 sample.</summary>
     public class EnvTests
     {
@@ -18,12 +19,11 @@ namespace galvivo.Tests
             using (var dialog = new Dialog(12, replies))
             {
                 var option = dialog.Field<Env_Option>("env_Option");
-                Func<string, object> get = name => typeof(Env_Option).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(option);
-                var box = (PictureBox)get("picture_DRM_ON");
+                var box = Get<PictureBox>(option, "picture_DRM_ON");
                 dialog.Ui(() =>
                 {
                     Assert.True(Art.Shows(box.Image, "checkboxoff"));
-                    typeof(Env_Option).GetMethod("picture_DRM_ON_click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(option, new object[] { get("label_DRM_ON"), EventArgs.Empty });
+                    RunHandler(option, "picture_DRM_ON_click", Get<Label>(option, "label_DRM_ON"), EventArgs.Empty);
                     Assert.True(Art.Shows(box.Image, "checkboxon"));
                 });
                 var sent = dialog.Sent.Last();

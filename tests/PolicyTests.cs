@@ -1,30 +1,21 @@
 using System;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
 namespace galvivo.Tests
 {
+    using static Dialog;
+
     /// <summary>The policy page of SSOSetting (UI type 2) with the type-2 sample.</summary>
     public class PolicyTests
     {
-        static T Get<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
-        }
-
-        static void Run(object owner, string name, params object[] args)
-        {
-            owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, args);
-        }
-
         /// <summary>Clicks row <paramref name="row"/> of a pop-up list, as the user does.</summary>
         static void Pick(Control list, int row)
         {
             var item = list.Controls.OfType<EnvComListItem>().Single(i => i.GetIndex() == row);
-            Run(item, "pictureBox_ComboListItem_Click", item, EventArgs.Empty);
+            RunHandler(item, "pictureBox_ComboListItem_Click", item, EventArgs.Empty);
         }
 
         [Fact]
@@ -38,7 +29,7 @@ namespace galvivo.Tests
                     Assert.Equal("Confidential", Get<Label>(policy, "labelSecLevel").Text);
                     Assert.False(Get<Label>(policy, "label_Company_None").Visible);
 
-                    Run(policy, "pictureBox_securityLevel_Click", null, EventArgs.Empty);
+                    RunHandler(policy, "pictureBox_securityLevel_Click", null, EventArgs.Empty);
                     var dropDown = Get<ToolStripDropDown>(policy, "_toolStripDropDown_SecurityLevel");
                     Assert.True(dropDown.Visible);
                     Pick(Get<Control>(policy, "psecuritylevel_list"), 1);
@@ -60,7 +51,7 @@ namespace galvivo.Tests
                 dialog.Ui(() =>
                 {
                     Assert.All(rows, row => Assert.Equal("30", Get<Label>(policy, row).Text));
-                    Run(policy, "pictureBox_State_Click", null, EventArgs.Empty);
+                    RunHandler(policy, "pictureBox_State_Click", null, EventArgs.Empty);
                     Pick(Get<Control>(policy, "pSSOStateList"), 2);
 
                     Assert.Equal("Takeout", Get<Label>(policy, "labelSSOState").Text);
@@ -79,7 +70,7 @@ namespace galvivo.Tests
                 var policy = dialog.Field<ssosetting_policy>("ssosetting_policy");
                 dialog.Ui(() =>
                 {
-                    Run(policy, "pictureBox_State_Click", null, EventArgs.Empty);
+                    RunHandler(policy, "pictureBox_State_Click", null, EventArgs.Empty);
                     Pick(Get<Control>(policy, "pSSOStateList"), 1);
 
                     Assert.Equal("Offline", Get<Label>(policy, "labelSSOState").Text);
@@ -100,7 +91,7 @@ namespace galvivo.Tests
                     using (var bitmap = new Bitmap(label.Width, label.Height))
                     using (var graphics = Graphics.FromImage(bitmap))
                     {
-                        Run(policy, "labelAccessDate_paint", label, new PaintEventArgs(graphics, label.ClientRectangle));
+                        RunHandler(policy, "labelAccessDate_paint", label, new PaintEventArgs(graphics, label.ClientRectangle));
                         graphics.FillRectangle(Brushes.White, label.ClientRectangle);
                     }
                 });
