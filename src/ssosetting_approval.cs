@@ -228,12 +228,12 @@ namespace galvivo
                 {
                     m_Pages = new ssosetting_approval_pages();
                     m_Pages.SetParent(m_SSOSetting);
-                    // After the loop, i equals the row count, so the page buttons land 8 px under
-                    // the last row. With 40 rows that is 74 + 40 * 52 + 8 = 2162.
-                    m_Pages.Location = new Point(148, 74 + i * 52 + 8);
                     m_Pages.init(m_nTot);
                     panel_border.Controls.Add(m_Pages);
                 }
+                // After the loop, i equals the row count, so the page buttons land 8 px under
+                // this answer's last row. With 40 rows that is 74 + 40 * 52 + 8 = 2162.
+                m_Pages.Location = new Point(148, 74 + i * 52 + 8);
             }
             else if(m_Pages!=null)
             {
@@ -245,6 +245,10 @@ namespace galvivo
             // to follow it.
             panel_border.MouseWheel += new MouseEventHandler(BaseForm_MouseWheel);
 
+            // A page that fit hid the thumb and shrank the list (below); each answer starts from
+            // both as designed.
+            panelScroll.Show();
+            panel_border.Size = new Size(1056, 586);
             int model_Height = panel_border.Height;
             int dis_height = panel_border.DisplayRectangle.Height;
             panelScroll.BringToFront();

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace galvivo.Tests
@@ -41,6 +42,18 @@ namespace galvivo.Tests
                 Assert.False(Get<bool>(approval, "m_bAllCheck"));
                 Assert.False(Get<PictureBox>(approval, "pictureBox_delete_icon").Visible);
                 Assert.Equal(0, list.VerticalScroll.Value);
+
+                // A short page: the page buttons follow its last row.
+                var answer = (JObject)dialog.Host.Replies["PUSH_INFO"][0].DeepClone();
+                answer["msg"]["approval"] = new JArray(answer["msg"]["approval"].Take(5));
+                dialog.Send(answer.ToString());
+                rows = list.Controls.OfType<ssosetting_approval_item>().ToList();
+                Assert.Equal(5, rows.Count);
+                Assert.Equal(rows.Max(r => r.Bottom) + 8, Get<ssosetting_approval_pages>(approval, "m_Pages").Top);
+                Assert.False(Get<Panel>(approval, "panelScroll").Visible);
+                // A full page again: its scroll thumb is back.
+                dialog.Send(dialog.Host.Replies["PUSH_INFO"][0].ToString());
+                Assert.True(Get<Panel>(approval, "panelScroll").Visible);
             }
         }
 
