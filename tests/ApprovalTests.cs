@@ -87,5 +87,28 @@ namespace galvivo.Tests
                 });
             }
         }
+
+        [Fact]
+        public void DeleteSendsTheCheckedRowsGuidsAndLowersTheTotal()
+        {
+            using (var dialog = Open(85))
+            {
+                var approval = dialog.Field<ssosetting_approval>("ssosetting_approval");
+                var list = Get<Panel>(approval, "panel_border");
+                dialog.Ui(() =>
+                {
+                    RunHandler(dialog.Form, "pictureBox_approval_Click", null, EventArgs.Empty);
+                    var rows = list.Controls.OfType<ssosetting_approval_item>().ToList();
+                    RunHandler(rows[2], "ssosetting_approval_item_click", null, EventArgs.Empty);
+                    RunHandler(rows[5], "ssosetting_approval_item_click", null, EventArgs.Empty);
+                    RunHandler(approval, "pictureBox_delete_icon_click", null, EventArgs.Empty);
+                });
+
+                var delete = dialog.Sent.Single(m => (string)m["msgtype"] == "PUSH_DELETE");
+                Assert.Equal(new[] { "g-0003", "g-0006" }, delete["msg"]["guid"].Select(g => (string)g));
+                Assert.Equal("83", Get<Label>(approval, "label_Tot").Text);
+                Assert.Equal(38, list.Controls.OfType<ssosetting_approval_item>().Count());
+            }
+        }
     }
 }

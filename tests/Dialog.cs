@@ -45,16 +45,27 @@ namespace galvivo.Tests
             Assert.True(Form != null, Run.Exception?.ToString());
         }
 
+        const BindingFlags Members = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+        /// <summary>The class of <paramref name="owner"/> or its base that declares <paramref name="name"/>.</summary>
+        static Type Declaring(object owner, string name)
+        {
+            var type = owner.GetType();
+            while (type.GetMember(name, Members).Length == 0)
+                type = type.BaseType;
+            return type;
+        }
+
         /// <summary>Reads a field of <paramref name="owner"/>, private ones too.</summary>
         public static T Get<T>(object owner, string name)
         {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+            return (T)Declaring(owner, name).GetField(name, Members).GetValue(owner);
         }
 
         /// <summary>Runs a method of <paramref name="owner"/> (a designer-wired handler) on the calling thread.</summary>
         public static void RunHandler(object owner, string name, params object[] args)
         {
-            owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, args);
+            Declaring(owner, name).GetMethod(name, Members).Invoke(owner, args);
         }
 
         /// <summary>Runs a member of the form (a designer-wired handler) on its UI thread.</summary>

@@ -7,7 +7,7 @@ namespace galvivo.Tests
 {
     using static Dialog;
 
-    /// <summary>SSOEnv's option tab (UI type 12) with the type 4/12/13 sample.</summary>
+    /// <summary>SSOEnv's policy tab (UI type 4) and option tab (12) with the type 4/12/13 sample.</summary>
     public class EnvTests
     {
         [Fact]
@@ -29,6 +29,20 @@ namespace galvivo.Tests
                 var sent = dialog.Sent.Last();
                 Assert.Equal("SSO_DRM_ON_OFF", (string)sent["msgtype"]);
                 Assert.True((bool)sent["msg"]["on"]);
+            }
+        }
+
+        [Fact]
+        public void UpdatePolicySendsItsRequestAndShowsTheHostsResult()
+        {
+            using (var dialog = new Dialog(4, Dialog.Replies("4-12-13-SSOEnv.json")))
+            {
+                var policy = dialog.Field<Env_Policy>("env_Policy");
+                dialog.Ui(() => RunHandler(policy, "pictureBoxUpdatePolicy_Click", null, EventArgs.Empty));
+                Assert.Equal(1, dialog.Count("SSO_UPDATE_POLICY"));
+                var result = Get<Label>(policy, "label_result");
+                Assert.Equal("Policy updated.", result.Text);
+                Assert.True(result.Visible);
             }
         }
     }

@@ -4,6 +4,7 @@ using Xunit;
 
 namespace galvivo.Tests
 {
+    /// <summary>The example host with the message box (5), and the notification (6) built on it.</summary>
     public class HostTests
     {
         [Fact]
@@ -18,6 +19,20 @@ namespace galvivo.Tests
 
             Assert.True(dialog.Run.Wait(10000), "the close reply did not close the dialog");
             Assert.Equal("SSO_OK_BUTTON", (string)dialog.Sent[1]["msgtype"]);
+        }
+
+        [Fact]
+        public void TheAlarmShowsTheHostsTextOffTheTaskbarAndOkAnswers()
+        {
+            using (var dialog = new Dialog(6, Dialog.Replies("6-Alarm.json")))
+            {
+                Assert.IsType<Alarm>(dialog.Form);
+                Assert.Equal("Notification", dialog.Field<Label>("lbTitle").Text);
+                Assert.Equal("Your takeout request was approved.", dialog.Field<Label>("labelBody").Text);
+                Assert.False(dialog.Form.ShowInTaskbar);
+                dialog.Call("pictureBoxOK_click", null, null);
+                Assert.Equal(1, dialog.Count("SSO_OK_BUTTON"));
+            }
         }
     }
 }

@@ -8,7 +8,7 @@ namespace galvivo.Tests
 {
     using static Dialog;
 
-    /// <summary>The policy page of SSOSetting (UI type 2) with the type-2 sample.</summary>
+    /// <summary>The policy page and the user menu of SSOSetting (UI type 2) with the type-2 sample.</summary>
     public class PolicyTests
     {
         /// <summary>Clicks row <paramref name="row"/> of a pop-up list, as the user does.</summary>
@@ -95,6 +95,26 @@ namespace galvivo.Tests
                         graphics.FillRectangle(Brushes.White, label.ClientRectangle);
                     }
                 });
+            }
+        }
+
+        [Fact]
+        public void EachUserMenuEntrySendsItsMessage()
+        {
+            using (var dialog = new Dialog(2, Dialog.Replies("2-SSOSetting.json")))
+            {
+                var user = dialog.Form.Controls.OfType<UserItem>().Single();
+                foreach (var (entry, msgtype) in new[] { ("pictureBox_ChangePassword_Click", "SSO_CHANGE_PASSWORD"), ("pictureBox_Env_Click", "SSO_ENV"), ("pictureBox_Logout_Click", "SSO_LOGOUT") })
+                {
+                    dialog.Ui(() =>
+                    {
+                        RunHandler(user, "userItem_Click", null, EventArgs.Empty);
+                        var menu = dialog.Field<ToolStripDropDown>("_toolStripDropDown_UserItem");
+                        RunHandler(((ToolStripControlHost)menu.Items[0]).Control, entry, null, EventArgs.Empty);
+                        Assert.False(menu.Visible);
+                    });
+                    Assert.Equal(msgtype, (string)dialog.Sent.Last()["msgtype"]);
+                }
             }
         }
     }
