@@ -231,18 +231,27 @@ namespace galvivo
                     m_Pages.init(m_nTot);
                     panel_border.Controls.Add(m_Pages);
                 }
+                else
+                {
+                    // Later answers set the buttons to their own total, and bring back a bar
+                    // that a one-page total hid.
+                    m_Pages.init(m_nTot);
+                    m_Pages.Show();
+                }
                 // After the loop, i equals the row count, so the page buttons land 8 px under
                 // this answer's last row. With 40 rows that is 74 + 40 * 52 + 8 = 2162.
                 m_Pages.Location = new Point(148, 74 + i * 52 + 8);
             }
             else if(m_Pages!=null)
             {
+                m_Pages.init(m_nTot);
                 m_Pages.Hide();
             }
             m_bScrollMouseDown = false;
 
             // Wheel scrolling moves panel_border directly, so the custom thumb must be repainted
             // to follow it.
+            panel_border.MouseWheel -= new MouseEventHandler(BaseForm_MouseWheel);
             panel_border.MouseWheel += new MouseEventHandler(BaseForm_MouseWheel);
 
             // A page that fit hid the thumb and shrank the list (below); each answer starts from
@@ -327,8 +336,9 @@ namespace galvivo
                     item.Location = new Point(28, 74 + k++ * 52);
                 }
             }
-            // Once nothing is left, the header and delete button return to their empty state.
-            if (nApproval_tot == 0)
+            // Once no row is left on this page, the header and delete button return to their
+            // empty state.
+            if (nApproval_tot == 0 || k == 0)
             {
                 Bitmap bitmap;
                 bitmap = null; bitmap = new Bitmap(Properties.Resources.approval_column_check_off);
@@ -464,11 +474,12 @@ namespace galvivo
                 // thumb.
                 pos = (int)(model_Height * panel_border.VerticalScroll.Value) / dis_height;
                 SolidBrush myBrush = new SolidBrush(Color.FromArgb(138, 144, 153));
+                Pen myPen = new Pen(Color.FromArgb(138, 144, 153), 1);
 
                 // The thumb is drawn as a round top cap, a body starting 3 px lower, and a round
                 // bottom cap ending at pos + m_nScrollBarHeight.
                 e.Graphics.FillEllipse(myBrush, 0, pos, 6, 6);
-                e.Graphics.DrawEllipse(new Pen(Color.FromArgb(138, 144, 153), 1), 0, pos, 6, 6);
+                e.Graphics.DrawEllipse(myPen, 0, pos, 6, 6);
 
                 // draw rect
                 Rectangle rectangle = new Rectangle(0, pos + 3, 7, m_nScrollBarHeight - 6);
@@ -477,7 +488,9 @@ namespace galvivo
                 // draw bottom round
                 rectangle = new Rectangle(0, pos + m_nScrollBarHeight - 6, 6, 6);
                 e.Graphics.FillEllipse(myBrush, rectangle);
-                e.Graphics.DrawEllipse(new Pen(Color.FromArgb(138, 144, 153), 1), rectangle);
+                e.Graphics.DrawEllipse(myPen, rectangle);
+                myPen.Dispose();
+                myBrush.Dispose();
             }
         }
 

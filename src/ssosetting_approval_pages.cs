@@ -64,9 +64,9 @@ namespace galvivo
                 pictureBox_Left.Image = Btmp;
                 pictureBox_Left.Hide();
             }
-            // The right arrow is shown only while more than ten pages remain from the current
-            // index.
-            if(m_nTotPage - m_nCurPageIndex > 10)
+            // The right arrow is shown only while more than ten pages remain from the start of
+            // the current group.
+            if(m_nTotPage - (m_nCurPageIndex / 10) * 10 > 10)
             {
                 pictureBox_Right.Show();
             }
@@ -83,9 +83,9 @@ namespace galvivo
             int j;
 
 
-            // i walks page indices from the current one, and j counts how many were walked, at
-            // most ten. The current index starts a group, so j is page i's 0-9 button slot.
-            i = m_nCurPageIndex;
+            // i walks page indices from the start of the current group, and j counts how many
+            // were walked, at most ten, so j is page i's 0-9 button slot.
+            i = (m_nCurPageIndex / 10) * 10;
             j = 0;
 
             while (i < m_nTotPage)
@@ -206,8 +206,15 @@ namespace galvivo
             }
             else
             {
-                // With one page the index goes back to -1, and every hover handler then returns at
-                // once.
+                // With one page every button and arrow is hidden, each page button gets its
+                // unselected image back, and the index goes back to -1, so every hover handler
+                // returns at once and a later larger total starts again at page 1.
+                foreach (Control control in Controls)
+                {
+                    control.Hide();
+                    if (control != pictureBox_Left && control != pictureBox_Right)
+                        ((PictureBox)control).Image = new Bitmap(Properties.Resources.unselect_page);
+                }
                 m_nCurPageIndex = -1;
             }
         }
@@ -815,11 +822,13 @@ namespace galvivo
                     {
                         SolidBrush oRed = new SolidBrush(Color.FromArgb(49, 130, 246));
                         e.Graphics.DrawString(strPage, myFont, oRed, rectangle, stringFormat);
+                        oRed.Dispose();
                     }
                     else
                     {
                         SolidBrush oBlue = new SolidBrush(Color.FromArgb(98, 105, 115));
                         e.Graphics.DrawString(strPage, myFont, oBlue, rectangle, stringFormat);
+                        oBlue.Dispose();
                     }
                 }
             }

@@ -279,6 +279,11 @@ namespace galvivo
 
         private void pictureBox_securityLevel_Click(object sender, EventArgs e)
         {
+            // Until SetJson has loaded a level list there is nothing to pick from.
+            if (m_DocClassListContent is null)
+            {
+                return;
+            }
             int nHeight = 0;
             int nCount = m_DocClassListContent.Count;
 
@@ -310,6 +315,7 @@ namespace galvivo
                 Padding = Padding.Empty,
                 AutoSize = false
             };
+            psecuritylevel_list.securitylevel_ComboListItem_Click -= SecurityLevelComboListItem_Click;
             psecuritylevel_list.securitylevel_ComboListItem_Click += SecurityLevelComboListItem_Click;
             _toolStripDropDown_SecurityLevel.Items.Add(tool);
             //3. SecurityLevel Tooltip Show
@@ -340,6 +346,7 @@ namespace galvivo
                 Padding = Padding.Empty,
                 AutoSize = false
             };
+            pSSOStateList.SSOState_ComboListItem_Click -= SSOStateComboListItem_Click;
             pSSOStateList.SSOState_ComboListItem_Click += SSOStateComboListItem_Click;
             _toolStripDropDown_SSOState.Items.Add(tool);
 
@@ -1448,13 +1455,14 @@ namespace galvivo
 
                 //========= 위 원 그림 =========
                 SolidBrush drawBrush = new SolidBrush(Color.FromArgb(138, 144, 153));
+                Pen drawPen = new Pen(Color.FromArgb(138, 144, 153), 1);
                 // The thumb is a 6 px circle at each end joined by a 7 px wide bar. The bar starts
                 // 3 px down and is 6 px shorter than the thumb, so the caps overlap its ends. For
                 // a 284 px thumb at y=100 the bar spans 103 to 381 and the lower cap starts at
                 // 378.
                 e.Graphics.FillEllipse(drawBrush, 0, y, 6, 6);
                 
-                e.Graphics.DrawEllipse(new Pen(Color.FromArgb(138, 144, 153), 1), 0, y, 6, 6);
+                e.Graphics.DrawEllipse(drawPen, 0, y, 6, 6);
 
                 //===============================
 
@@ -1466,7 +1474,9 @@ namespace galvivo
                 //========= 아래 원 그림 =========
                 rect = new Rectangle(0, y + m_nScrollBarHeight - 6, 6, 6);
                 e.Graphics.FillEllipse(drawBrush, rect);
-                e.Graphics.DrawEllipse(new Pen(Color.FromArgb(138, 144, 153), 1), rect);
+                e.Graphics.DrawEllipse(drawPen, rect);
+                drawPen.Dispose();
+                drawBrush.Dispose();
                 //===============================
             }
         }

@@ -89,6 +89,45 @@ namespace galvivo.Tests
         }
 
         [Fact]
+        public void EachAnswersTotalSetsThePageButtons()
+        {
+            Art.Use();
+            using (var dialog = Open(500))
+            {
+                var approval = dialog.Field<ssosetting_approval>("ssosetting_approval");
+                var bar = Get<ssosetting_approval_pages>(approval, "m_Pages");
+                Func<int> shown = () => Enumerable.Range(1, 10).Count(n => Get<PictureBox>(bar, "pictureBox_" + n).Visible);
+                Func<int> selected = () => Enumerable.Range(1, 10).Count(n => Art.Shows(Get<PictureBox>(bar, "pictureBox_" + n).Image, "select_page"));
+                Action<int> answer = total =>
+                {
+                    var reply = (JObject)dialog.Host.Replies["PUSH_INFO"][0].DeepClone();
+                    reply["msg"]["approvalTotCount"] = total;
+                    dialog.Send(reply.ToString());
+                };
+                dialog.Ui(() => RunHandler(dialog.Form, "pictureBox_approval_Click", null, EventArgs.Empty));
+                // Page 4 of 12: its whole group and the arrow to the next one.
+                dialog.Host.Replies["PUSH_INFO"][0]["msg"]["approvalTotCount"] = 480;
+                dialog.Ui(() => RunHandler(bar, "pictureBox_4_Click", null, EventArgs.Empty));
+                dialog.Ui(() =>
+                {
+                    Assert.Equal(10, shown());
+                    Assert.True(Get<PictureBox>(bar, "pictureBox_Right").Visible);
+                });
+                // One page hides the bar; a larger total brings it back at page 1.
+                answer(30);
+                dialog.Ui(() => Assert.False(bar.Visible));
+                answer(500);
+                dialog.Ui(() =>
+                {
+                    Assert.True(bar.Visible);
+                    Assert.Equal(10, shown());
+                    Assert.Equal(1, selected());
+                    Assert.True(Art.Shows(Get<PictureBox>(bar, "pictureBox_1").Image, "select_page"));
+                });
+            }
+        }
+
+        [Fact]
         public void DeleteSendsTheCheckedRowsGuidsAndLowersTheTotal()
         {
             using (var dialog = Open(85))

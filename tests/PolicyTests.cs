@@ -61,6 +61,22 @@ namespace galvivo.Tests
         }
 
         [Fact]
+        public void TheLevelBoxOpensNothingBeforeALevelListHasLoaded()
+        {
+            var replies = Dialog.Replies("2-SSOSetting.json");
+            replies["SSO_INIT_SETTING"][0]["msg"]["DocClassListContent"] = new Newtonsoft.Json.Linq.JArray();
+            using (var dialog = new Dialog(2, replies))
+            {
+                var policy = dialog.Field<ssosetting_policy>("ssosetting_policy");
+                dialog.Ui(() =>
+                {
+                    RunHandler(policy, "pictureBox_securityLevel_Click", null, EventArgs.Empty);
+                    Assert.Null(Get<ToolStripDropDown>(policy, "_toolStripDropDown_SecurityLevel"));
+                });
+            }
+        }
+
+        [Fact]
         public void AStatePickedFirstUnderALevelWithoutPermissionsClosesOnlyItsOwnList()
         {
             var replies = Dialog.Replies("2-SSOSetting.json");
