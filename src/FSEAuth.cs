@@ -168,6 +168,10 @@ namespace galvivo
                 {
                     Marshal.FreeHGlobal(wParam);
                 }
+                if (lParam != IntPtr.Zero)
+                {
+                    Marshal.FreeHGlobal(lParam);
+                }
             }
         }
 

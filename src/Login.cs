@@ -273,6 +273,10 @@ namespace galvivo
                 {
                     Marshal.FreeHGlobal(intPtrMsg);
                 }
+                if (intPtrKey != IntPtr.Zero)
+                {
+                    Marshal.FreeHGlobal(intPtrKey);
+                }
             }
         }
 
@@ -411,6 +415,7 @@ namespace galvivo
         {
             System.Drawing.Font printFont = new System.Drawing.Font("Segoe UI", 11);
             e.Graphics.DrawString(this.m_strOK, printFont, System.Drawing.Brushes.White, new PointF(120, 8));
+            printFont.Dispose();
         }
 
         // picture save id

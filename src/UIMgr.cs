@@ -248,8 +248,9 @@ namespace galvivo
             }
 
             // The key is dropped only after ShowDialog returns, so UISendMesage and UIClose can
-            // reach the form only while its dialog is open.
+            // reach the form only while its dialog is open. The closed dialog is then released.
             dict.Remove(StInfo.strKey);
+            finfo.uiForm?.Dispose();
         }
 
         public void Init(IntPtr Ptr)
@@ -273,13 +274,19 @@ namespace galvivo
 
         /// <summary>
         /// Passes a message to the dialog registered under strKey. Unknown keys and closed dialogs
-        /// get nothing, and so does type 7, which has no case here.
+        /// get nothing, and so does type 7, which has no case here. From another thread the
+        /// message is handed to the dialog's own thread.
         /// </summary>
         public void UISendMesage(string strKey, string strMsg)
         {
             if (dict != null && dict.ContainsKey(strKey))
             {
                 _FORMINFO finfo = dict[strKey];
+                if (finfo.uiForm != null && finfo.uiForm.InvokeRequired)
+                {
+                    finfo.uiForm.BeginInvoke(new Action(() => UISendMesage(strKey, strMsg)));
+                    return;
+                }
                 switch (finfo.nUIType)
                 {
                     case 1:
@@ -405,14 +412,19 @@ namespace galvivo
 
         /// <summary>
         /// Closing the form ends ShowDialog in Run. Run then removes the key and its thread exits,
-        /// which releases the Join in Init. An unknown key does nothing.
+        /// which releases the Join in Init. An unknown key does nothing. From another thread the
+        /// close is handed to the dialog's own thread.
         /// </summary>
         public void UIClose(string strKey)
         {
             if (dict != null && dict.ContainsKey(strKey))
             {
                 _FORMINFO finfo = dict[strKey];
-                if(finfo.uiForm != null)
+                if (finfo.uiForm != null && finfo.uiForm.InvokeRequired)
+                {
+                    finfo.uiForm.BeginInvoke(new Action(finfo.uiForm.Close));
+                }
+                else if(finfo.uiForm != null)
                 {
                     finfo.uiForm.Close();
                 }

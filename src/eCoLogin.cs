@@ -320,6 +320,7 @@ namespace galvivo
             // The label sits at a fixed offset on the 300 x 40 button; it is not measured, so
             // longer localized texts extend further right.
             e.Graphics.DrawString(m_strOK, font, Brushes.White, new Point(120, 8));
+            font.Dispose();
         }
 
         private void pictureSaveId_MouseHover(object sender, EventArgs e)

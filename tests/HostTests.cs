@@ -22,6 +22,27 @@ namespace galvivo.Tests
         }
 
         [Fact]
+        public void TheHostsOwnThreadReachesTheDialogOnTheDialogsThread()
+        {
+            var dialog = new Dialog(5, Dialog.Replies("5-MsgBox.json"));
+            var answer = (JObject)dialog.Host.Replies["SSO_INIT_SETTING"][0].DeepClone();
+            answer["msg"]["msg"] = "Your password has expired.";
+            Control.CheckForIllegalCrossThreadCalls = true;
+            try
+            {
+                dialog.Host.Manager.UISendMesage(dialog.Key, answer.ToString());
+                dialog.Host.Manager.UIClose(dialog.Key);
+                Assert.True(dialog.Run.Wait(10000), "the dialog did not close");
+            }
+            finally
+            {
+                Control.CheckForIllegalCrossThreadCalls = false;
+            }
+            Assert.Null(dialog.Run.Exception);
+            Assert.Equal("Your password has expired.", dialog.Field<Label>("labelBody").Text);
+        }
+
+        [Fact]
         public void TheAlarmShowsTheHostsTextOffTheTaskbarAndOkAnswers()
         {
             using (var dialog = new Dialog(6, Dialog.Replies("6-Alarm.json")))
