@@ -135,8 +135,8 @@ namespace galvivo
 
         /// <summary>
         /// The key goes in the first argument and the message in the second, both as UTF-16 HGLOBAL
-        /// strings. The message buffer is freed when the callback returns, so the callback must
-        /// copy it if it needs it later.
+        /// strings. Both buffers are freed when the callback returns, so the callback must copy
+        /// them if it needs them later.
         /// </summary>
         public void CppSendMesage(string strMsg)
         {

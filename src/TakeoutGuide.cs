@@ -90,6 +90,8 @@ namespace galvivo {
             finally {
                 if(pMsg != IntPtr.Zero)
                     Marshal.FreeHGlobal(pMsg);
+                if(pKey != IntPtr.Zero)
+                    Marshal.FreeHGlobal(pKey);
             }
         }
 
@@ -150,11 +152,13 @@ namespace galvivo {
         /// At 580 wide it spans x 0 to 579.
         /// </summary>
         private void WinFormUI_Paint(object sender, PaintEventArgs e) {
-            e.Graphics.DrawRectangle(new Pen(System.Drawing.Color.FromArgb(112, 112, 112), 1),
+            Pen pen = new Pen(System.Drawing.Color.FromArgb(112, 112, 112), 1);
+            e.Graphics.DrawRectangle(pen,
             this.ClientRectangle.Left,
             this.ClientRectangle.Top,
             this.ClientRectangle.Right - 1,
             this.ClientRectangle.Bottom - 1);
+            pen.Dispose();
         }
     }
 }

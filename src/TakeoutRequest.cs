@@ -128,7 +128,7 @@ namespace galvivo
                 if (msg.HasValues)
                 {
                     userid = msg["userid"];
-                    userpassword = msg["username"];
+                    userpassword = msg["password"];
 
                     textId.Text = (string)userid;
                     textPw.Text = (string)userpassword;
@@ -184,8 +184,8 @@ namespace galvivo
             }
 
             // Both strings are passed to the host as UTF-16 blocks from the unmanaged heap, key
-            // first and message second. The message block is released in the finally, so the host
-            // must copy it before the callback returns.
+            // first and message second. Both blocks are released in the finally, so the host must
+            // copy them before the callback returns.
             PFNMESSAGECALLBACK fnCallBack = (PFNMESSAGECALLBACK) Marshal.GetDelegateForFunctionPointer(m_pMessageCallBack, typeof(PFNMESSAGECALLBACK));
             if (fnCallBack == null)
             {
@@ -206,6 +206,10 @@ namespace galvivo
                 if (ptr1 != IntPtr.Zero)
                 {
                     Marshal.FreeHGlobal(ptr1);
+                }
+                if (ptr2 != IntPtr.Zero)
+                {
+                    Marshal.FreeHGlobal(ptr2);
                 }
             }
         }

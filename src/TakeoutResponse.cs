@@ -29,6 +29,10 @@ namespace galvivo
         private bool isTitleBarDrag;
         private Point clickdownPoint;
         public int m_nWidth, m_nHeight;
+        /// <summary>
+        /// Shows the full approver comment while the label cuts it; one serves every repaint.
+        /// </summary>
+        private ToolTip m_OpinionToolTip = new ToolTip();
 
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.PictureBox pbTitleMinimize;
@@ -243,8 +247,8 @@ namespace galvivo
         }
 
         /// <summary>
-        /// Both strings are UTF-16 in HGlobal memory. The message buffer is freed as soon as the
-        /// callback returns, so the host must copy it during the call.
+        /// Both strings are UTF-16 in HGlobal memory. Both buffers are freed as soon as the
+        /// callback returns, so the host must copy them during the call.
         /// </summary>
         public void CppSendMesage(String strMsg)
         {
@@ -277,6 +281,10 @@ namespace galvivo
                 if (ptrObj != IntPtr.Zero)
                 {
                     Marshal.FreeHGlobal(ptrObj);
+                }
+                if (ptrKey != IntPtr.Zero)
+                {
+                    Marshal.FreeHGlobal(ptrKey);
                 }
             }
         }
@@ -388,6 +396,7 @@ namespace galvivo
         {
             TakeoutGuide tp = new TakeoutGuide();
             tp.ShowDialog();
+            tp.Dispose();
         }
 
         private void pbbuttonOk_MouseHover(object sender, EventArgs e)
@@ -465,13 +474,16 @@ namespace galvivo
 
             // MeasureString without a layout width does not wrap, so only explicit line breaks
             // raise the height. Text that does not fit is cut with an ellipsis and shown in full
-            // in a tooltip.
+            // in a tooltip; text that fits has none.
             if (labelSize.Width > label_Opinion_Info.Width
                 || labelSize.Height > label_Opinion_Info.Height)
             {
                 label_Opinion_Info.AutoEllipsis = true;
-                ToolTip tip = new System.Windows.Forms.ToolTip();
-                tip.SetToolTip(label_Opinion_Info, label_Opinion_Info.Text);
+                m_OpinionToolTip.SetToolTip(label_Opinion_Info, label_Opinion_Info.Text);
+            }
+            else
+            {
+                m_OpinionToolTip.SetToolTip(label_Opinion_Info, null);
             }
         }
 
@@ -480,6 +492,10 @@ namespace galvivo
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                m_OpinionToolTip.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -73,5 +73,21 @@ namespace galvivo.Tests
                 Assert.Equal(string.Format("{0:yyyy/MM/dd}", end), (string)ok["end"]);
             }
         }
+
+        [Fact]
+        public void TheRequestSendsTheUserDataTheHostFilledIn()
+        {
+            var replies = Dialog.Replies("9-TakeoutRequest.json");
+            replies["SSO_INIT_SETTING"][0]["msg"] = new JObject { ["userid"] = "user1", ["password"] = "secret" };
+            using (var dialog = new Dialog(9, replies))
+            {
+                dialog.Ui(() => dialog.Field<TextBox>("textBox_Text").Text = "Customer visit");
+                dialog.Call("pbbutton_submit", null, null);
+
+                var ok = dialog.Sent.Single(m => (string)m["msgtype"] == "SSO_OK_BUTTON")["msg"];
+                Assert.Equal("user1", (string)ok["userid"]);
+                Assert.Equal("secret", (string)ok["password"]);
+            }
+        }
     }
 }
