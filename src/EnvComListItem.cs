@@ -117,11 +117,11 @@ namespace galvivo
 
         /// <summary>
         /// Hover shows the EnvOver image on a grey background, but only while the item is
-        /// unselected.
+        /// unselected. The image is made when the hover starts, not again on each move.
         /// </summary>
         private void labelComboListItem_over(object sender, MouseEventArgs e)
         {
-            if (m_bSelection == false)
+            if (m_bSelection == false && !pictureBox_ComboListItem.Visible)
             {
                 System.Drawing.Bitmap tmpBitMap = null;
                 tmpBitMap = new Bitmap(Properties.Resources.EnvOver);

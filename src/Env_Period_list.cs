@@ -108,8 +108,8 @@ namespace galvivo
 			EventHandler handler = h;
 			if(handler != null)
 			{
-				// This relies on SetList having marked a row first.
-				m_selComboListItem.SetSelection(false);
+				// A list whose SetList marked no row has none to unmark.
+				m_selComboListItem?.SetSelection(false);
 				m_nSelIndex = (sender as EnvComListItem).GetIndex();
 				m_selComboListItem = sender as EnvComListItem;
 				m_selComboListItem.SetSelection(true);

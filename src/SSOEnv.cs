@@ -252,8 +252,8 @@ namespace galvivo
             IntPtr num2 = IntPtr.Zero;
             try
             {
-                // The message buffer is freed in the finally block once the callback returns, so
-                // the host must copy the text during the call if it needs it later.
+                // Both buffers are freed in the finally block once the callback returns, so the
+                // host must copy the texts during the call if it needs them later.
                 num = Marshal.StringToHGlobalUni(strMsg);
                 num2 = Marshal.StringToHGlobalUni(m_strKey);
                 pfnmessagecallback(num2, num);
@@ -263,6 +263,10 @@ namespace galvivo
                 if (num != IntPtr.Zero)
                 {
                     Marshal.FreeHGlobal(num);
+                }
+                if (num2 != IntPtr.Zero)
+                {
+                    Marshal.FreeHGlobal(num2);
                 }
             }
         }

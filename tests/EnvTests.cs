@@ -33,6 +33,26 @@ namespace galvivo.Tests
         }
 
         [Fact]
+        public void AnUnselectedPeriodRowTakesItsHoverLookOnceNotOnEveryMove()
+        {
+            using (var dialog = new Dialog(12, Dialog.Replies("4-12-13-SSOEnv.json")))
+            {
+                var option = dialog.Field<Env_Option>("env_Option");
+                dialog.Ui(() =>
+                {
+                    RunHandler(option, "pictureBox_alarm_period_click", null, EventArgs.Empty);
+                    var row = Get<Env_Period_list>(option, "pEnv_Period_list").Controls.OfType<EnvComListItem>().First(i => !i.m_bSelection);
+                    var move = new MouseEventArgs(MouseButtons.None, 0, 5, 5, 0);
+                    RunHandler(row, "labelComboListItem_over", row.GetItemLabel(), move);
+                    var hover = row.GetItemPictureBox().Image;
+                    Assert.True(row.GetItemPictureBox().Visible);
+                    RunHandler(row, "labelComboListItem_over", row.GetItemLabel(), move);
+                    Assert.Same(hover, row.GetItemPictureBox().Image);
+                });
+            }
+        }
+
+        [Fact]
         public void UpdatePolicySendsItsRequestAndShowsTheHostsResult()
         {
             using (var dialog = new Dialog(4, Dialog.Replies("4-12-13-SSOEnv.json")))
