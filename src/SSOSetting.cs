@@ -79,8 +79,8 @@ namespace galvivo
             
         }
         /// <summary>
-        /// A new drop-down and detail control are built on every click. The handlers below close
-        /// whichever drop-down was built last.
+        /// A new drop-down and detail control are built on every click, and the ones before are
+        /// released. The handlers below close whichever drop-down was built last.
         /// </summary>
         void UserItem_MouseClick(object sender, EventArgs e)
         {
@@ -89,6 +89,7 @@ namespace galvivo
                 return;
             }
 
+            _toolStripDropDown_UserItem?.Dispose();
             _toolStripDropDown_UserItem = new ToolStripDropDown()
             {
                 CanOverflow = true,
@@ -360,7 +361,7 @@ namespace galvivo
         }
         /// <summary>
         /// The callback receives the window key first and the JSON second, both as UTF-16 strings.
-        /// The JSON buffer is freed as soon as the call returns, so the host must copy it during
+        /// Both buffers are freed as soon as the call returns, so the host must copy them during
         /// the call.
         /// </summary>
         public void CppSendMesage(string strMsg)
@@ -382,6 +383,8 @@ namespace galvivo
                 {
                     if (ptr != IntPtr.Zero)
                         Marshal.FreeHGlobal(ptr);
+                    if (form != IntPtr.Zero)
+                        Marshal.FreeHGlobal(form);
                 }
             }
         }
@@ -444,9 +447,11 @@ namespace galvivo
             ControlPaint.DrawBorder(e.Graphics, ClientRectangle, borderLine, ButtonBorderStyle.Solid);
             // This line sits just under pbTitleBar, which runs from y=1 to y=31, and separates the
             // title bar from the content.
-            e.Graphics.DrawLine(new System.Drawing.Pen(System.Drawing.Color.FromArgb(241, 243, 247), 1),
+            System.Drawing.Pen pen = new System.Drawing.Pen(System.Drawing.Color.FromArgb(241, 243, 247), 1);
+            e.Graphics.DrawLine(pen,
                                         new System.Drawing.Point(0, 31),
                                         new System.Drawing.Point(1200, 31));
+            pen.Dispose();
         }
 
         private void pictureBox_policy_paint(object sender, PaintEventArgs e)
@@ -454,6 +459,7 @@ namespace galvivo
             System.Drawing.Brush myBrush = Brushes.White;
             System.Drawing.Font myFont = new System.Drawing.Font("Segoe UI", 14);
             e.Graphics.DrawString(m_strTab_Policy, myFont, myBrush, new System.Drawing.Point(44, 14));
+            myFont.Dispose();
         }
 
         private void pictureBox_approval_paint(object sender, PaintEventArgs e)
@@ -461,6 +467,7 @@ namespace galvivo
             System.Drawing.Brush myBrush = Brushes.White;
             System.Drawing.Font myFont = new System.Drawing.Font("Segoe UI", 14);
             e.Graphics.DrawString(m_strTab_Approval, myFont, myBrush, new System.Drawing.Point(44, 13));
+            myFont.Dispose();
         }
         /// <summary>
         /// CppRecvMessage also calls this, with null arguments. The colours match the designer's

@@ -117,7 +117,8 @@ namespace galvivo
             {
                 map = new Bitmap(Properties.Resources.AVATA_OFFLINE);
             }
-            else if (m_nSSOStatus == (Int32)enumStatus.SSO_STATUS_TAKEOUT)
+            // Every other code shows the takeout badge, as UserItemDetail does.
+            else
             {
                 map = new Bitmap(Properties.Resources.AVATA_TAKEOUT);
             }
@@ -146,6 +147,9 @@ namespace galvivo
             stringFormat.Alignment = StringAlignment.Center;
             stringFormat.LineAlignment = StringAlignment.Center;
             e.Graphics.DrawString(m_strName, font, brush, rect, stringFormat);
+            stringFormat.Dispose();
+            brush.Dispose();
+            font.Dispose();
 
         }
 

@@ -23,6 +23,10 @@ namespace galvivo
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                m_toolTip.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -11,6 +11,10 @@ namespace galvivo
         public event EventHandler ChangePassword_MouseClick;
         public event EventHandler Logout_MouseClick;
         public event EventHandler Env_MouseClick;
+        /// <summary>
+        /// Shows the full name or e-mail while its label cuts it; one serves every repaint.
+        /// </summary>
+        private ToolTip m_toolTip = new ToolTip();
 
         public UserItemDetail()
         {
@@ -57,8 +61,10 @@ namespace galvivo
         {
             // The separators at y 124 and 213 sit just above the change-password row (from 129)
             // and between preferences (ends 209) and logout (from 218).
-            e.Graphics.DrawLine(new Pen(Color.FromArgb(241, 243, 247), 1), 16, 124, 264, 124);
-            e.Graphics.DrawLine(new Pen(Color.FromArgb(241, 243, 247), 1), 16, 213, 264, 213);
+            Pen pen = new Pen(Color.FromArgb(241, 243, 247), 1);
+            e.Graphics.DrawLine(pen, 16, 124, 264, 124);
+            e.Graphics.DrawLine(pen, 16, 213, 264, 213);
+            pen.Dispose();
         }
 
         private void pictureBox_ChangePassword_Click(object sender, EventArgs e)
@@ -159,12 +165,15 @@ namespace galvivo
                                                   hintTextSize);
 
             // AutoEllipsis cuts long text, so the full value is put in a tooltip only when the
-            // measured size exceeds the label.
+            // measured size exceeds the label; text that fits has none.
             if (sizeText.Width > label_email.Width
                 || sizeText.Height > label_email.Height)
             {
-                var _toolTip = new ToolTip();
-                _toolTip.SetToolTip(label_email, label_email.Text);
+                m_toolTip.SetToolTip(label_email, label_email.Text);
+            }
+            else
+            {
+                m_toolTip.SetToolTip(label_email, null);
             }
         }
 
@@ -177,8 +186,11 @@ namespace galvivo
             if (sizeText.Width > label_name.Width
                 || sizeText.Height > label_name.Height)
             {
-                var _toolTip = new ToolTip();
-                _toolTip.SetToolTip(label_name, label_name.Text);
+                m_toolTip.SetToolTip(label_name, label_name.Text);
+            }
+            else
+            {
+                m_toolTip.SetToolTip(label_name, null);
             }
         }
     }

@@ -121,7 +121,8 @@ namespace galvivo
             {
                 bitmap = new Bitmap(Properties.Resources.AVATA_OFFLINE_18);
             }
-            else if (m_nSSOStatus == (int)enumStatus.SSO_STATUS_TAKEOUT)
+            // Every other code shows the takeout badge, as UserItemDetail does.
+            else
             {
                 bitmap = new Bitmap(Properties.Resources.AVATA_TAKEOUT_18);
             }
@@ -162,6 +163,9 @@ namespace galvivo
 
             // Draw string to screen.
             e.Graphics.DrawString(m_strName, drawFont, drawBrush, drawRect, drawFormat);
+            drawFormat.Dispose();
+            drawBrush.Dispose();
+            drawFont.Dispose();
         }
 
         /// <summary>
