@@ -228,16 +228,12 @@ namespace galvivo
                 {
                     m_Pages = new ssosetting_approval_pages();
                     m_Pages.SetParent(m_SSOSetting);
-                    m_Pages.init(m_nTot);
                     panel_border.Controls.Add(m_Pages);
                 }
-                else
-                {
-                    // Later answers set the buttons to their own total, and bring back a bar
-                    // that a one-page total hid.
-                    m_Pages.init(m_nTot);
-                    m_Pages.Show();
-                }
+                // Every answer sets the buttons to its own total, and brings back a bar that a
+                // one-page total hid.
+                m_Pages.init(m_nTot);
+                m_Pages.Show();
                 // After the loop, i equals the row count, so the page buttons land 8 px under
                 // this answer's last row. With 40 rows that is 74 + 40 * 52 + 8 = 2162.
                 m_Pages.Location = new Point(148, 74 + i * 52 + 8);
