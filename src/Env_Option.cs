@@ -60,6 +60,8 @@ namespace galvivo
             int nWidthEllipse, // width of ellipse
             int nHeightEllipse // height of ellipse
         );
+        [DllImport("Gdi32.dll")]
+        private static extern bool DeleteObject(IntPtr hObject);
         #endregion
 
         #region public 함수
@@ -281,14 +283,17 @@ namespace galvivo
         /// </summary>
         private void pictureBox_alarm_term_click(object sender, EventArgs e)
         {
+            IntPtr hRgn = CreateRoundRectRgn(3, 3, 226, 223, 10, 10);
             _toolStripDropDown_term = new ToolStripDropDown()
             {
                 CanOverflow = true,
                 AutoClose = true,
                 DropShadowEnabled = true,
                 BackColor = System.Drawing.Color.Transparent,
-                Region = Region.FromHrgn(CreateRoundRectRgn(3, 3, 226, 223, 10, 10))
+                Region = Region.FromHrgn(hRgn)
             };
+            // FromHrgn copies the region, so its handle is deleted once the copy is made.
+            DeleteObject(hRgn);
             ToolStripControlHost drop = new ToolStripControlHost(pEnv_Term_list)
             {
                 Margin = Padding.Empty,
@@ -345,14 +350,16 @@ namespace galvivo
 
         private void pictureBox_alarm_period_click(object sender, EventArgs e)
         {
+            IntPtr hRgn = CreateRoundRectRgn(3, 3, 226, 263, 10, 10);
             _toolStripDropDown_period = new ToolStripDropDown()
             {
                 CanOverflow = true,
                 AutoClose = true,
                 DropShadowEnabled = true,
                 BackColor = System.Drawing.Color.Transparent,
-                Region = Region.FromHrgn(CreateRoundRectRgn(3, 3, 226, 263, 10, 10))
+                Region = Region.FromHrgn(hRgn)
             };
+            DeleteObject(hRgn);
 
             ToolStripControlHost drop = new ToolStripControlHost(pEnv_Period_list)
             {

@@ -51,6 +51,8 @@ namespace galvivo
             int nWidthEllipse, // Width of ellipse
             int nHeightEllipse // Height of ellipse
             );
+        [DllImport("Gdi32.dll")]
+        private static extern bool DeleteObject(IntPtr hObject);
 
         /// <summary>
         /// WS_EX_TOPMOST is set at window creation, so the window is already topmost before the
@@ -90,14 +92,17 @@ namespace galvivo
             }
 
             _toolStripDropDown_UserItem?.Dispose();
+            IntPtr hRgn = CreateRoundRectRgn(2, 2, 281, 272, 10, 10);
             _toolStripDropDown_UserItem = new ToolStripDropDown()
             {
                 CanOverflow = true,
                 AutoClose = true,
                 DropShadowEnabled = true,
                 BackColor = Color.Transparent,
-                Region = Region.FromHrgn(CreateRoundRectRgn(2, 2, 281, 272, 10, 10))
+                Region = Region.FromHrgn(hRgn)
             };
+            // FromHrgn copies the region, so its handle is deleted once the copy is made.
+            DeleteObject(hRgn);
 
             UserItemDetail detail = new UserItemDetail();
 

@@ -15,6 +15,8 @@ namespace galvivo
     {
         [DllImport("Gdi32.dll")]
         private static extern IntPtr CreateRoundRectRgn(int nLeftRect, int nTopRect, int nRightRect, int nBottomRect, int nWidthEllipse, int nHeightEllipse);
+        [DllImport("Gdi32.dll")]
+        private static extern bool DeleteObject(IntPtr hObject);
 
         public IntPtr m_pMessageCallBack;
         public string m_strKey;
@@ -313,15 +315,18 @@ namespace galvivo
         private void pictureBox_Start_Click(object sender, EventArgs e)
         {
             // A fresh popup and calendar are built on every click. The region clips it to a
-            // 233x176 rectangle with 10-pixel rounded corners.
+            // 233x176 rectangle with 10-pixel rounded corners. FromHrgn copies the region, so its
+            // handle is deleted once the copy is made.
+            IntPtr hRgn = CreateRoundRectRgn(2, 2, 235, 178, 10, 10);
             _toolStripDropDown_TakeoutStart = new ToolStripDropDown()
             {
                 CanOverflow = true,
                 AutoClose = true,
                 DropShadowEnabled = true,
                 BackColor = Color.Transparent,
-                Region = Region.FromHrgn(CreateRoundRectRgn(2, 2, 235, 178, 10, 10))
+                Region = Region.FromHrgn(hRgn)
             };
+            DeleteObject(hRgn);
 
             this.m_pCalStart = new caldate();
             ToolStripControlHost host = new ToolStripControlHost(m_pCalStart)
@@ -347,14 +352,16 @@ namespace galvivo
 
         private void pictureBox_End_Click(object sender, EventArgs e)
         {
+            IntPtr hRgn = CreateRoundRectRgn(2, 2, 235, 178, 10, 10);
             _toolStripDropDown_TakeoutEnd = new ToolStripDropDown()
             {
                 CanOverflow = true,
                 AutoClose = true,
                 DropShadowEnabled = true,
                 BackColor = Color.Transparent,
-                Region = Region.FromHrgn(CreateRoundRectRgn(2, 2, 235, 178, 10, 10))
+                Region = Region.FromHrgn(hRgn)
             };
+            DeleteObject(hRgn);
 
             this.m_pCalEnd = new caldate();
             ToolStripControlHost host = new ToolStripControlHost(m_pCalEnd)

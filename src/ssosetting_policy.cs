@@ -181,6 +181,8 @@ namespace galvivo
             int nWidthEllipse,
             int nHeightEllipse
             );
+        [DllImport("Gdi32.dll")]
+        private static extern bool DeleteObject(IntPtr hObject);
         // -----------------------------------
         #endregion
 
@@ -299,14 +301,17 @@ namespace galvivo
                 nHeight = 336;
             }
             
+            IntPtr hRgn = CreateRoundRectRgn(2, 2, 334, nHeight - 1, 10, 10);
             _toolStripDropDown_SecurityLevel = new ToolStripDropDown()
             {
                 CanOverflow = true,
                 AutoClose = true,
                 DropShadowEnabled = true,
                 BackColor = Color.Transparent,
-                Region = Region.FromHrgn(CreateRoundRectRgn(2, 2, 334, nHeight - 1, 10, 10))
+                Region = Region.FromHrgn(hRgn)
             };
+            // FromHrgn copies the region, so its handle is deleted once the copy is made.
+            DeleteObject(hRgn);
 
             //2. ToolStripControlHost Setting
             ToolStripControlHost tool = new ToolStripControlHost(psecuritylevel_list)
@@ -330,14 +335,16 @@ namespace galvivo
         {
             // The fixed region bottom of 142 equals 23 + 3 * 40 - 1, the security-level formula
             // applied to three entries.
+            IntPtr hRgn = CreateRoundRectRgn(2, 2, 333, 142, 10, 10);
             _toolStripDropDown_SSOState = new ToolStripDropDown()
             {
                 CanOverflow = true,
                 AutoClose = true,
                 DropShadowEnabled = true,
                 BackColor = Color.Transparent,
-                Region = Region.FromHrgn(CreateRoundRectRgn(2, 2, 333, 142, 10, 10))
+                Region = Region.FromHrgn(hRgn)
             };
+            DeleteObject(hRgn);
 
             //2. ToolStripControlHost Setting
             ToolStripControlHost tool = new ToolStripControlHost(pSSOStateList)

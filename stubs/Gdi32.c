@@ -1,8 +1,9 @@
-/* Stand-in for the two Windows GDI (Gdi32.dll) calls the dialogs import; built with gcc as
+/* Stand-in for the three Windows GDI (Gdi32.dll) calls the dialogs import; built with gcc as
  * libGdi32.so, which Mono loads for DllImport("Gdi32.dll") from beside the assemblies.
  *
  * CreateRoundRectRgn returns what Mono's Region.FromHrgn takes: a libgdiplus region
  * (GpRegion*) of the rounded rectangle, made with libgdiplus' flat API.
+ * DeleteObject: the dialogs delete only those regions, once Region.FromHrgn has copied them.
  * SetTextCharacterExtra: the renderer's letter spacing is not rebuilt; it changes nothing. */
 typedef void GpPath;
 typedef void GpRegion;
@@ -12,6 +13,7 @@ int GdipAddPathArcI(GpPath *path, int x, int y, int width, int height, float sta
 int GdipClosePathFigure(GpPath *path);
 int GdipCreateRegionPath(GpPath *path, GpRegion **region);
 int GdipDeletePath(GpPath *path);
+int GdipDeleteRegion(GpRegion *region);
 
 void *CreateRoundRectRgn(int left, int top, int right, int bottom, int width, int height)
 {
@@ -27,6 +29,11 @@ void *CreateRoundRectRgn(int left, int top, int right, int bottom, int width, in
     GdipCreateRegionPath(path, &region);
     GdipDeletePath(path);
     return region;
+}
+
+int DeleteObject(void *object)
+{
+    return GdipDeleteRegion(object) == 0;
 }
 
 int SetTextCharacterExtra(void *hdc, int extra)
