@@ -176,7 +176,7 @@ namespace galvivo
             for (int n = panel_border.Controls.Count - 1; n >= 0; n--)
             {
                 if (panel_border.Controls[n].Name == "ssosetting_approval_item")
-                    panel_border.Controls.RemoveAt(n);
+                    panel_border.Controls[n].Dispose();
             }
             m_pCurItem = null;
             m_bAllCheck = false;
@@ -309,6 +309,7 @@ namespace galvivo
                         if (item.m_strGuid == jsonArray[j].ToString())
                         {
                             panel_border.Controls.Remove(item);
+                            item.Dispose();
                             i++;
                         }
 
