@@ -50,6 +50,7 @@ namespace galvivo
             {
                 System.Drawing.Bitmap tmpBitMap = null;
                 tmpBitMap = new Bitmap(Properties.Resources.EnvSel);
+                pictureBox_ComboListItem.Image?.Dispose();
                 pictureBox_ComboListItem.Image = tmpBitMap;
                 pictureBox_ComboListItem.Show();
                 labelComboListItem.BackColor = Color.FromArgb(0xE8, 0xF3, 0xFF);

@@ -245,6 +245,7 @@ namespace galvivo
             else
                 tmpBitMap = new Bitmap(Properties.Resources.checkboxoff);
 
+            picture_DRM_ON.Image?.Dispose();
             picture_DRM_ON.Image = tmpBitMap;
         }
 
@@ -256,6 +257,7 @@ namespace galvivo
             else
                 tmpBitMap = new Bitmap(Properties.Resources.checkboxover);
 
+            picture_DRM_ON.Image?.Dispose();
             picture_DRM_ON.Image = tmpBitMap;
         }
 
@@ -391,6 +393,7 @@ namespace galvivo
         {
             System.Drawing.Bitmap tmpBitMap = null;
             tmpBitMap = new Bitmap(Properties.Resources.Env_combo_deactive);
+            pictureBox_alarm_term.Image?.Dispose();
             pictureBox_alarm_term.Image = tmpBitMap;
         }
 
@@ -398,6 +401,7 @@ namespace galvivo
         {
             System.Drawing.Bitmap tmpBitMap = null;
             tmpBitMap = new Bitmap(Properties.Resources.Env_combo_active);
+            pictureBox_alarm_term.Image?.Dispose();
             pictureBox_alarm_term.Image = tmpBitMap;
         }
 
@@ -405,6 +409,7 @@ namespace galvivo
         {
             System.Drawing.Bitmap tmpBitMap = null;
             tmpBitMap = new Bitmap(Properties.Resources.Env_combo_deactive);
+            pictureBox_alarm_period.Image?.Dispose();
             pictureBox_alarm_period.Image = tmpBitMap;
 
         }
@@ -413,6 +418,7 @@ namespace galvivo
         {
             System.Drawing.Bitmap tmpBitMap = null;
             tmpBitMap = new Bitmap(Properties.Resources.Env_combo_active);
+            pictureBox_alarm_period.Image?.Dispose();
             pictureBox_alarm_period.Image = tmpBitMap;
         }
         #endregion

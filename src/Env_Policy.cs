@@ -57,12 +57,14 @@ namespace galvivo
 		private void pictureBoxUpdatePolicy_over(object sender, MouseEventArgs e)
 		{
 			Bitmap newImage = new Bitmap(Properties.Resources._100_40_btn_gray_over);
+			pictureBoxUpdatePolicy.Image?.Dispose();
 			pictureBoxUpdatePolicy.Image = newImage;
 			labelUpdatePolicy.BackColor = Color.FromArgb(209, 214, 219);
 		}
 		private void pictureBoxUpdatePolicy_leave(object sender, EventArgs e)
 		{
 			Bitmap newImage = new Bitmap(Properties.Resources._100_40_btn_gray);
+			pictureBoxUpdatePolicy.Image?.Dispose();
 			pictureBoxUpdatePolicy.Image = newImage;
 			labelUpdatePolicy.BackColor = Color.FromArgb(235, 239, 242);
 		}

@@ -183,24 +183,28 @@ namespace galvivo
         private void pbTitleClose_MouseHover(object sender, EventArgs e)
         {
             Bitmap btmCloseOver = new Bitmap(Properties.Resources.close_over);
+            pbTitleClose.Image?.Dispose();
             pbTitleClose.Image = btmCloseOver;
         }
 
         private void pbTitleClose_MouseLeave(object sender, EventArgs e)
         {
             Bitmap btmClose = new Bitmap(Properties.Resources.close);
+            pbTitleClose.Image?.Dispose();
             pbTitleClose.Image = btmClose;
         }
 
         private void pbTitleMinimize_MouseHover(object sender, EventArgs e)
         {
             Bitmap btmMinimizeOver = new Bitmap(Properties.Resources.minimize_over);
+            pbTitleMinimize.Image?.Dispose();
             pbTitleMinimize.Image = btmMinimizeOver;
         }
 
         private void pbTitleMinimize_MouseLeave(object sender, EventArgs e)
         {
             Bitmap btmMinimizeleave = new Bitmap(Properties.Resources.minimize);
+            pbTitleMinimize.Image?.Dispose();
             pbTitleMinimize.Image = btmMinimizeleave;
         }
 
@@ -225,6 +229,7 @@ namespace galvivo
         private void pbbuttonOk_MouseLeave(object sender, EventArgs e)
         {
             Bitmap btm = new Bitmap(Properties.Resources._90_40_btn_ok);
+            pictureBoxOK.Image?.Dispose();
             pictureBoxOK.Image = btm;
             // The label covers the button image, so its background must match each image's colour.
             labelOK.BackColor = Color.FromArgb(49, 130, 246);
@@ -233,6 +238,7 @@ namespace galvivo
         private void pbbuttonOk_MouseHover(object sender, EventArgs e)
         {
             Bitmap btm = new Bitmap(Properties.Resources._90_40_btn_ok_over);
+            pictureBoxOK.Image?.Dispose();
             pictureBoxOK.Image = btm;
             labelOK.BackColor = Color.FromArgb(27, 100, 218);
         }

@@ -223,24 +223,28 @@ namespace galvivo
         private void pbTitleClose_MouseHover(object sender, EventArgs e)
         {
             Bitmap bitmap = new Bitmap(Resources.close_over);
+            this.pbTitleClose.Image?.Dispose();
             this.pbTitleClose.Image = bitmap;
         }
 
         private void pbTitleClose_MouseLeave(object sender, EventArgs e)
         {
             Bitmap bitmap = new Bitmap(Resources.close);
+            this.pbTitleClose.Image?.Dispose();
             this.pbTitleClose.Image = bitmap;
         }
 
         private void pbTitleMinimize_MouseHover(object sender, EventArgs e)
         {
             Bitmap bitmap = new Bitmap(Resources.minimize_over);
+            this.pbTitleMinimize.Image?.Dispose();
             this.pbTitleMinimize.Image = bitmap;
         }
 
         private void pbTitleMinimize_MouseLeave(object sender, EventArgs e)
         {
             Bitmap bitmap = new Bitmap(Resources.minimize);
+            this.pbTitleMinimize.Image?.Dispose();
             this.pbTitleMinimize.Image = bitmap;
         }
         #endregion
@@ -271,6 +275,7 @@ namespace galvivo
         private void pbbuttonOk_MouseLeave(object sender, EventArgs e)
         {
             Bitmap bitmap = new Bitmap(Resources._156_40_btn_ok);
+            this.pictureBoxOK.Image?.Dispose();
             this.pictureBoxOK.Image = bitmap;
             // Restores the designer's default colour.
             this.labelOK.BackColor = Color.FromArgb(49, 130, 246);
@@ -279,6 +284,7 @@ namespace galvivo
         private void pbbuttonOk_MouseHover(object sender, EventArgs e)
         {
             Bitmap bitmap = new Bitmap(Resources._156_40_btn_ok_over);
+            this.pictureBoxOK.Image?.Dispose();
             this.pictureBoxOK.Image = bitmap;
             this.labelOK.BackColor = Color.FromArgb(27, 100, 218);
         }
@@ -286,6 +292,7 @@ namespace galvivo
         private void pbbuttonCancel_MouseHover(object sender, EventArgs e)
         {
             Bitmap bitmap = new Bitmap(Resources._87_40_btn_cancel_over);
+            this.pictureBoxCancel.Image?.Dispose();
             this.pictureBoxCancel.Image = bitmap;
             this.labelCancel.BackColor = Color.FromArgb(209, 214, 219);
         }
@@ -293,6 +300,7 @@ namespace galvivo
         private void pbbuttonCancel_MouseLeave(object sender, EventArgs e)
         {
             Bitmap bitmap = new Bitmap(Resources._87_40_btn_cancel);
+            this.pictureBoxCancel.Image?.Dispose();
             this.pictureBoxCancel.Image = bitmap;
             // Restores the designer's default colour.
             this.labelCancel.BackColor = Color.FromArgb(235, 239, 242);

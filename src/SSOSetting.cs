@@ -427,24 +427,28 @@ namespace galvivo
         private void pbTitleClose_MouseHover(object sender, EventArgs e)
         {
             Bitmap backbmp = new Bitmap(Properties.Resources.close_over);
+            pbTitleClose.Image?.Dispose();
             pbTitleClose.Image = backbmp;
         }
 
         private void pbTitleClose_MouseLeave(object sender, EventArgs e)
         {
             Bitmap backbmp = new Bitmap(Properties.Resources.close);
+            pbTitleClose.Image?.Dispose();
             pbTitleClose.Image = backbmp;
         }
 
         private void pbTitleMinimize_MouseHover(object sender, EventArgs e)
         {
             Bitmap backbmp = new Bitmap(Properties.Resources.minimize_over);
+            pbTitleMinimize.Image?.Dispose();
             pbTitleMinimize.Image = backbmp;
         }
 
         private void pbTitleMinimize_MouseLeave(object sender, EventArgs e)
         {
             Bitmap backbmp = new Bitmap(Properties.Resources.minimize);
+            pbTitleMinimize.Image?.Dispose();
             pbTitleMinimize.Image = backbmp;
         }
         private void WinFormUI_Paint(object sender, PaintEventArgs e)

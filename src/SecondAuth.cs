@@ -216,24 +216,28 @@ namespace galvivo
         {
             System.Drawing.Bitmap newbmp = null;
             newbmp = new Bitmap(Resources.close_over);
+            this.pbTitleClose.Image?.Dispose();
             this.pbTitleClose.Image = newbmp;
         }
         private void pbTitleClose_MouseLeave(object sender, EventArgs e)
         {
             System.Drawing.Bitmap newbmp = null;
             newbmp = new Bitmap(Resources.close);
+            this.pbTitleClose.Image?.Dispose();
             this.pbTitleClose.Image = newbmp;
         }
         private void pbTitleMinimize_MouseHover(object sender, EventArgs e)
         {
             System.Drawing.Bitmap newbmp = null;
             newbmp = new Bitmap(Resources.minimize_over);
+            this.pbTitleMinimize.Image?.Dispose();
             this.pbTitleMinimize.Image = newbmp;
         }
         private void pbTitleMinimize_MouseLeave(object sender, EventArgs e)
         {
             System.Drawing.Bitmap newbmp = null;
             newbmp = new Bitmap(Resources.minimize);
+            this.pbTitleMinimize.Image?.Dispose();
             this.pbTitleMinimize.Image = newbmp;
         }
 

@@ -129,21 +129,25 @@ namespace galvivo {
 
         private void pbTitleClose_MouseHover(object sender, EventArgs e) {
             System.Drawing.Bitmap bmp = new Bitmap(Properties.Resources.close_over);
+            pbTitleClose.Image?.Dispose();
             pbTitleClose.Image = bmp;
         }
 
         private void pbTitleClose_MouseLeave(object sender, EventArgs e) {
             System.Drawing.Bitmap bmp = new Bitmap(Properties.Resources.close);
+            pbTitleClose.Image?.Dispose();
             pbTitleClose.Image = bmp;
         }
 
         private void pbTitleMinimize_MouseHover(object sender, EventArgs e) {
             System.Drawing.Bitmap bmp = new Bitmap(Properties.Resources.minimize_over);
+            pbTitleMinimize.Image?.Dispose();
             pbTitleMinimize.Image = bmp;
         }
 
         private void pbTitleMinimize_MouseLeave(object sender, EventArgs e) {
             System.Drawing.Bitmap bmp = new Bitmap(Properties.Resources.minimize);
+            pbTitleMinimize.Image?.Dispose();
             pbTitleMinimize.Image = bmp;
         }
 

@@ -253,24 +253,28 @@ namespace galvivo
         private void pbTitleClose_MouseHover(object sender, EventArgs e)
         {
             Bitmap newImg = new Bitmap(Properties.Resources.close_over);
+            pbTitleClose.Image?.Dispose();
             pbTitleClose.Image = newImg;
         }
 
         private void pbTitleClose_MouseLeave(object sender, EventArgs e)
         {
             Bitmap newImg = new Bitmap(Properties.Resources.close);
+            pbTitleClose.Image?.Dispose();
             pbTitleClose.Image = newImg;
         }
 
         private void pbTitleMinimize_MouseHover(object sender, EventArgs e)
         {
             Bitmap newImg = new Bitmap(Properties.Resources.minimize_over);
+            pbTitleMinimize.Image?.Dispose();
             pbTitleMinimize.Image = newImg;
         }
 
         private void pbTitleMinimize_MouseLeave(object sender, EventArgs e)
         {
             Bitmap newImg = new Bitmap(Properties.Resources.minimize);
+            pbTitleMinimize.Image?.Dispose();
             pbTitleMinimize.Image = newImg;
         }
 

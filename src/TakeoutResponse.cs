@@ -325,24 +325,28 @@ namespace galvivo
         private void pbTitleClose_MouseHover(object sender, EventArgs e)
         {
             Bitmap bit = new Bitmap(Resources.close_over);
+            pbTitleClose.Image?.Dispose();
             pbTitleClose.Image = bit;
         }
 
         private void pbTitleClose_MouseLeave(object sender, EventArgs e)
         {
             Bitmap bit = new Bitmap(Resources.close);
+            pbTitleClose.Image?.Dispose();
             pbTitleClose.Image = bit;
         }
 
         private void pbTitleMinimize_MouseHover(object sender, EventArgs e)
         {
             Bitmap bit = new Bitmap(Resources.minimize_over);
+            pbTitleMinimize.Image?.Dispose();
             pbTitleMinimize.Image = bit;
         }
 
         private void pbTitleMinimize_MouseLeave(object sender, EventArgs e)
         {
             Bitmap bit = new Bitmap(Resources.minimize);
+            pbTitleMinimize.Image?.Dispose();
             pbTitleMinimize.Image = bit;
         }
 
@@ -402,6 +406,7 @@ namespace galvivo
         private void pbbuttonOk_MouseHover(object sender, EventArgs e)
         {
             Bitmap bit = new Bitmap(Resources._74_40_blue_over);
+            buttonOK.Image?.Dispose();
             buttonOK.Image = bit;
             labelOK.BackColor = Color.FromArgb(27, 100, 218);
         }
@@ -409,6 +414,7 @@ namespace galvivo
         private void pbbuttonOk_MouseLeave(object sender, EventArgs e)
         {
             Bitmap bit = new Bitmap(Resources._74_40_blue);
+            buttonOK.Image?.Dispose();
             buttonOK.Image = bit;
             labelOK.BackColor = Color.FromArgb(49, 130, 246);
         }
@@ -434,12 +440,14 @@ namespace galvivo
         private void buttonReSelect_MouseHover(object sender, EventArgs e)
         {
             Bitmap bit = new Bitmap(Resources._133_40_over);
+            buttonReSelect.Image?.Dispose();
             buttonReSelect.Image = bit;
             labelReSelect.BackColor = Color.FromArgb(209, 214, 219);
         }
         private void buttonReSelect_MouseLeave(object sender, EventArgs e)
         {
             Bitmap bit = new Bitmap(Resources._133_40);
+            buttonReSelect.Image?.Dispose();
             buttonReSelect.Image = bit;
             labelReSelect.BackColor = Color.FromArgb(235, 239, 242);
         }

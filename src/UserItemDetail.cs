@@ -99,6 +99,7 @@ namespace galvivo
         {
             Bitmap map = null;
             map = new Bitmap(Properties.Resources.UserItemSelect);
+            pictureBox_ChangePassword.Image?.Dispose();
             pictureBox_ChangePassword.Image = map;
             label_ChangePassword.BackColor = Color.FromArgb(235, 239, 242);
         }
@@ -110,6 +111,7 @@ namespace galvivo
         private void pictureBox_ChangePassword_Leave(object sender, EventArgs e)
         {
             Bitmap map = null;
+            pictureBox_ChangePassword.Image?.Dispose();
             pictureBox_ChangePassword.Image = map;
             label_ChangePassword.BackColor = Color.FromArgb(255, 255, 255);
         }
@@ -118,6 +120,7 @@ namespace galvivo
         {
             Bitmap map = null;
             map = new Bitmap(Properties.Resources.UserItemSelect);
+            pictureBox_Env.Image?.Dispose();
             pictureBox_Env.Image = map;
             label_Env.BackColor = Color.FromArgb(235, 239, 242);
         }
@@ -125,6 +128,7 @@ namespace galvivo
         private void pictureBox_Env_Leave(object sender, EventArgs e)
         {
             Bitmap map = null;
+            pictureBox_Env.Image?.Dispose();
             pictureBox_Env.Image = map;
             label_Env.BackColor = Color.FromArgb(255, 255, 255);
         }
@@ -132,6 +136,7 @@ namespace galvivo
         private void pictureBox_Logout_Leave(object sender, EventArgs e)
         {
             Bitmap map = null;
+            pictureBox_Logout.Image?.Dispose();
             pictureBox_Logout.Image = map;
             label_Logout.BackColor = Color.FromArgb(255, 255, 255);
         }
@@ -142,6 +147,7 @@ namespace galvivo
             // Logout has its own highlight image and a pink background, matching the red text set
             // in the designer.
             map = new Bitmap(Properties.Resources.UserItemSelect_logout);
+            pictureBox_Logout.Image?.Dispose();
             pictureBox_Logout.Image = map;
             label_Logout.BackColor = Color.FromArgb(255, 227, 231);
         }

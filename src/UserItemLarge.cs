@@ -112,6 +112,7 @@ namespace galvivo
             {
                 bitmap = new Bitmap(Properties.Resources.AVATA_L_9);
             }
+            this.pictureBox_AvataBack_Large.Image?.Dispose();
             this.pictureBox_AvataBack_Large.Image = bitmap;
             if (m_nSSOStatus == (int)enumStatus.SSO_STATUS_ONLINE)
             {
@@ -127,6 +128,7 @@ namespace galvivo
                 bitmap = new Bitmap(Properties.Resources.AVATA_TAKEOUT_18);
             }
             this.pictureBox_status.BackColor = Color.Transparent;
+            this.pictureBox_status.Image?.Dispose();
             this.pictureBox_status.Image = bitmap;
             this.Invalidate();
         }

@@ -59,8 +59,10 @@ namespace galvivo
             {
                 ((ssosetting_approval_item)sender).m_bCheck = false;
                 bitmap = null; bitmap = new Bitmap(Properties.Resources.approval_list_check_off);
+                ((ssosetting_approval_item)sender).GetCheck().Image?.Dispose();
                 ((ssosetting_approval_item)sender).GetCheck().Image = bitmap;
                 bitmap = new Bitmap(Properties.Resources.approval_item);
+                ((ssosetting_approval_item)sender).GetBody().Image?.Dispose();
                 ((ssosetting_approval_item)sender).GetBody().Image = bitmap;
                 ((ssosetting_approval_item)sender).GetTime().BackColor = Color.FromArgb(255, 255, 255);
                 ((ssosetting_approval_item)sender).GetMsg().BackColor = Color.FromArgb(255, 255, 255);
@@ -70,8 +72,10 @@ namespace galvivo
             {
                 ((ssosetting_approval_item)sender).m_bCheck = true;
                 bitmap = null; bitmap = new Bitmap(Properties.Resources.approval_list_check_on);
+                ((ssosetting_approval_item)sender).GetCheck().Image?.Dispose();
                 ((ssosetting_approval_item)sender).GetCheck().Image = bitmap;
                 bitmap = new Bitmap(Properties.Resources.approval_item_select);
+                ((ssosetting_approval_item)sender).GetBody().Image?.Dispose();
                 ((ssosetting_approval_item)sender).GetBody().Image = bitmap;
                 ((ssosetting_approval_item)sender).GetTime().BackColor = Color.FromArgb(232, 243, 255);
                 ((ssosetting_approval_item)sender).GetMsg().BackColor = Color.FromArgb(232, 243, 255);
@@ -95,6 +99,7 @@ namespace galvivo
                     {
                         Bitmap aa;
                         aa = null; aa = new Bitmap(Properties.Resources.approval_column_check_off);
+                        pictureBox_AllCheck.Image?.Dispose();
                         pictureBox_AllCheck.Image = aa;
                         m_bAllCheck = false;
                     }
@@ -122,6 +127,7 @@ namespace galvivo
                 {
                     Bitmap bb = null; bb = new Bitmap(Properties.Resources.approval_column_check_on);
                     pictureBox_AllCheck.Show();
+                    pictureBox_AllCheck.Image?.Dispose();
                     pictureBox_AllCheck.Image = bb;
                 }
             }

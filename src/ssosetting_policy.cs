@@ -252,6 +252,7 @@ namespace galvivo
             Bitmap bmPolicy = null;
 
             bmPolicy = new Bitmap(galvivo.Properties.Resources.ssosetting_combo_securitylevel_activate);
+            pictureBox_securityLevel.Image?.Dispose();
             pictureBox_securityLevel.Image = bmPolicy;
         }
 
@@ -260,6 +261,7 @@ namespace galvivo
             Bitmap bmPolicy = null;
 
             bmPolicy = new Bitmap(galvivo.Properties.Resources.ssosetting_combo_securitylevel_deactivate);
+            pictureBox_securityLevel.Image?.Dispose();
             pictureBox_securityLevel.Image = bmPolicy;
         }
 
@@ -268,6 +270,7 @@ namespace galvivo
             Bitmap bmPolicy = null;
 
             bmPolicy = new Bitmap(galvivo.Properties.Resources.ssosetting_combo_state_activate);
+            pictureBox_State.Image?.Dispose();
             pictureBox_State.Image = bmPolicy;
         }
 
@@ -276,6 +279,7 @@ namespace galvivo
             Bitmap bmPolicy = null;
 
             bmPolicy = new Bitmap(galvivo.Properties.Resources.ssosetting_combo_state_deactivate);
+            pictureBox_State.Image?.Dispose();
             pictureBox_State.Image = bmPolicy;
         }
 
