@@ -348,6 +348,7 @@ namespace galvivo
         private void pbTitleClose_MouseHover(object sender, EventArgs e)
         {
             Bitmap bm = new Bitmap(galvivo.Properties.Resources.close_over);
+            pbTitleClose.Image?.Dispose();
             pbTitleClose.Image = bm;
         }
 
@@ -355,6 +356,7 @@ namespace galvivo
         private void pbTitleClose_MouseLeave(object sender, EventArgs e)
         {
             Bitmap bm = new Bitmap(galvivo.Properties.Resources.close);
+            pbTitleClose.Image?.Dispose();
             pbTitleClose.Image = bm;
         }
 
@@ -362,6 +364,7 @@ namespace galvivo
         private void pbTitleMinimize_MouseHover(object sender, EventArgs e)
         {
             Bitmap bm = new Bitmap(galvivo.Properties.Resources.minimize_over);
+            pbTitleMinimize.Image?.Dispose();
             pbTitleMinimize.Image = bm;
         }
 
@@ -369,6 +372,7 @@ namespace galvivo
         private void pbTitleMinimize_MouseLeave(object sender, EventArgs e)
         {
             Bitmap bm = new Bitmap(galvivo.Properties.Resources.minimize);
+            pbTitleMinimize.Image?.Dispose();
             pbTitleMinimize.Image = bm;
         }
 
@@ -384,6 +388,7 @@ namespace galvivo
         {
             label_OK.BackColor = System.Drawing.Color.FromArgb(49, 130, 246);
             Bitmap bm = new Bitmap(galvivo.Properties.Resources.btn_ok);
+            buttonOK.Image?.Dispose();
             buttonOK.Image = bm;
         }
 
@@ -391,6 +396,7 @@ namespace galvivo
         {
             label_OK.BackColor = System.Drawing.Color.FromArgb(27, 100, 218);
             Bitmap bm = new Bitmap(galvivo.Properties.Resources.btn_ok_over);
+            buttonOK.Image?.Dispose();
             buttonOK.Image = bm;
         }
 
@@ -432,6 +438,7 @@ namespace galvivo
             {
                 bm = new Bitmap(galvivo.Properties.Resources.checkboxover);
             }
+            pictureSaveId.Image?.Dispose();
             pictureSaveId.Image = bm;
         }
 
@@ -446,6 +453,7 @@ namespace galvivo
             {
                 bm = new Bitmap(galvivo.Properties.Resources.checkboxoff);
             }
+            pictureSaveId.Image?.Dispose();
             pictureSaveId.Image = bm;
         }
 
@@ -479,6 +487,7 @@ namespace galvivo
             {
                 bm = new Bitmap(galvivo.Properties.Resources.checkboxover);
             }
+            pictureAutoLogin.Image?.Dispose();
             pictureAutoLogin.Image = bm;
         }
 
@@ -493,6 +502,7 @@ namespace galvivo
             {
                 bm = new Bitmap(galvivo.Properties.Resources.checkboxoff);
             }
+            pictureAutoLogin.Image?.Dispose();
             pictureAutoLogin.Image = bm;
         }
 

@@ -261,24 +261,28 @@ namespace galvivo
         private void pbTitleClose_MouseHover(object sender, EventArgs e)
         {
             Bitmap bitmap = new Bitmap(Properties.Resources.close_over);
+            pbTitleClose.Image?.Dispose();
             pbTitleClose.Image = (Image)bitmap;
         }
 
         private void pbTitleClose_MouseLeave(object sender, EventArgs e)
         {
             Bitmap bitmap = new Bitmap(Properties.Resources.close);
+            pbTitleClose.Image?.Dispose();
             pbTitleClose.Image = (Image)bitmap;
         }
 
         private void pbTitleMinimize_MouseHover(object sender, EventArgs e)
         {
             Bitmap bitmap = new Bitmap(Properties.Resources.minimize_over);
+            pbTitleMinimize.Image?.Dispose();
             pbTitleMinimize.Image = (Image)bitmap;
         }
 
         private void pbTitleMinimize_MouseLeave(object sender, EventArgs e)
         {
             Bitmap bitmap = new Bitmap(Properties.Resources.minimize);
+            pbTitleMinimize.Image?.Dispose();
             pbTitleMinimize.Image = (Image)bitmap;
         }
 
@@ -293,12 +297,14 @@ namespace galvivo
         {
 
             Bitmap bitmap = new Bitmap(Properties.Resources._300_40_green_button);
+            buttonOK.Image?.Dispose();
             buttonOK.Image = (Image)bitmap;
         }
 
         private void pbbuttonOk_MouseHover(object sender, EventArgs e)
         {
             Bitmap bitmap = new Bitmap(Properties.Resources._300_40_green_button_over);
+            buttonOK.Image?.Dispose();
             buttonOK.Image = (Image)bitmap;
         }
 
@@ -336,6 +342,7 @@ namespace galvivo
             {
                 bitmap = new Bitmap(Properties.Resources.checkboxover);
             }
+            pictureSaveId.Image?.Dispose();
             pictureSaveId.Image = (Image)bitmap;
         }
 
@@ -350,6 +357,7 @@ namespace galvivo
             {
                 bitmap = new Bitmap(Properties.Resources.checkboxoff);
             }
+            pictureSaveId.Image?.Dispose();
             pictureSaveId.Image = (Image)bitmap;
         }
 
@@ -380,6 +388,7 @@ namespace galvivo
             {
                 bitmap = new Bitmap(Properties.Resources.checkboxover);
             }
+            pictureAutoLogin.Image?.Dispose();
             pictureAutoLogin.Image = (Image)bitmap;
         }
 
@@ -394,6 +403,7 @@ namespace galvivo
             {
                 bitmap = new Bitmap(Properties.Resources.checkboxoff);
             }
+            pictureAutoLogin.Image?.Dispose();
             pictureAutoLogin.Image = (Image)bitmap;
         }
 

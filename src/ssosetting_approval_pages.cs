@@ -232,6 +232,7 @@ namespace galvivo
             {
                 Bitmap Btmp = null;
                 Btmp = new Bitmap(Properties.Resources.select_Page_over);
+                pictureBox_1.Image?.Dispose();
                 pictureBox_1.Image = Btmp;
             }
             // The slot under the mouse is recorded so the paint handler colours its number.
@@ -252,6 +253,7 @@ namespace galvivo
             {
                 Bitmap Btmp = null;
                 Btmp = new Bitmap(Properties.Resources.unselect_page);
+                pictureBox_1.Image?.Dispose();
                 pictureBox_1.Image = Btmp;
             }
             m_nMousePageIndex = -1;
@@ -268,6 +270,7 @@ namespace galvivo
             {
                 Bitmap Btmp = null;
                 Btmp = new Bitmap(Properties.Resources.select_Page_over);
+                pictureBox_2.Image?.Dispose();
                 pictureBox_2.Image = Btmp;
             }
             m_nMousePageIndex = 1;
@@ -284,6 +287,7 @@ namespace galvivo
             {
                 Bitmap Btmp = null;
                 Btmp = new Bitmap(Properties.Resources.unselect_page);
+                pictureBox_2.Image?.Dispose();
                 pictureBox_2.Image = Btmp;
             }
             m_nMousePageIndex = -1;
@@ -300,6 +304,7 @@ namespace galvivo
             {
                 Bitmap Btmp = null;
                 Btmp = new Bitmap(Properties.Resources.select_Page_over);
+                pictureBox_3.Image?.Dispose();
                 pictureBox_3.Image = Btmp;
             }
             m_nMousePageIndex = 2;
@@ -316,6 +321,7 @@ namespace galvivo
             {
                 Bitmap Btmp = null;
                 Btmp = new Bitmap(Properties.Resources.unselect_page);
+                pictureBox_3.Image?.Dispose();
                 pictureBox_3.Image = Btmp;
             }
             m_nMousePageIndex = -1;
@@ -332,6 +338,7 @@ namespace galvivo
             {
                 Bitmap Btmp = null;
                 Btmp = new Bitmap(Properties.Resources.select_Page_over);
+                pictureBox_4.Image?.Dispose();
                 pictureBox_4.Image = Btmp;
             }
             m_nMousePageIndex = 3;
@@ -348,6 +355,7 @@ namespace galvivo
             {
                 Bitmap Btmp = null;
                 Btmp = new Bitmap(Properties.Resources.unselect_page);
+                pictureBox_4.Image?.Dispose();
                 pictureBox_4.Image = Btmp;
             }
             m_nMousePageIndex = -1;
@@ -364,6 +372,7 @@ namespace galvivo
             {
                 Bitmap Btmp = null;
                 Btmp = new Bitmap(Properties.Resources.select_Page_over);
+                pictureBox_5.Image?.Dispose();
                 pictureBox_5.Image = Btmp;
             }
             m_nMousePageIndex = 4;
@@ -380,6 +389,7 @@ namespace galvivo
             {
                 Bitmap Btmp = null;
                 Btmp = new Bitmap(Properties.Resources.unselect_page);
+                pictureBox_5.Image?.Dispose();
                 pictureBox_5.Image = Btmp;
             }
             m_nMousePageIndex = -1;
@@ -396,6 +406,7 @@ namespace galvivo
             {
                 Bitmap Btmp = null;
                 Btmp = new Bitmap(Properties.Resources.select_Page_over);
+                pictureBox_6.Image?.Dispose();
                 pictureBox_6.Image = Btmp;
             }
             m_nMousePageIndex = 5;
@@ -412,6 +423,7 @@ namespace galvivo
             {
                 Bitmap Btmp = null;
                 Btmp = new Bitmap(Properties.Resources.unselect_page);
+                pictureBox_6.Image?.Dispose();
                 pictureBox_6.Image = Btmp;
             }
             m_nMousePageIndex = -1;
@@ -428,6 +440,7 @@ namespace galvivo
             {
                 Bitmap Btmp = null;
                 Btmp = new Bitmap(Properties.Resources.select_Page_over);
+                pictureBox_7.Image?.Dispose();
                 pictureBox_7.Image = Btmp;
             }
             m_nMousePageIndex = 6;
@@ -444,6 +457,7 @@ namespace galvivo
             {
                 Bitmap Btmp = null;
                 Btmp = new Bitmap(Properties.Resources.unselect_page);
+                pictureBox_7.Image?.Dispose();
                 pictureBox_7.Image = Btmp;
             }
             m_nMousePageIndex = -1;
@@ -460,6 +474,7 @@ namespace galvivo
             {
                 Bitmap Btmp = null;
                 Btmp = new Bitmap(Properties.Resources.select_Page_over);
+                pictureBox_8.Image?.Dispose();
                 pictureBox_8.Image = Btmp;
             }
             m_nMousePageIndex = 7;
@@ -476,6 +491,7 @@ namespace galvivo
             {
                 Bitmap Btmp = null;
                 Btmp = new Bitmap(Properties.Resources.unselect_page);
+                pictureBox_8.Image?.Dispose();
                 pictureBox_8.Image = Btmp;
             }
             m_nMousePageIndex = -1;
@@ -492,6 +508,7 @@ namespace galvivo
             {
                 Bitmap Btmp = null;
                 Btmp = new Bitmap(Properties.Resources.select_Page_over);
+                pictureBox_9.Image?.Dispose();
                 pictureBox_9.Image = Btmp;
             }
             m_nMousePageIndex = 8;
@@ -508,6 +525,7 @@ namespace galvivo
             {
                 Bitmap Btmp = null;
                 Btmp = new Bitmap(Properties.Resources.unselect_page);
+                pictureBox_9.Image?.Dispose();
                 pictureBox_9.Image = Btmp;
             }
             m_nMousePageIndex = -1;
@@ -524,6 +542,7 @@ namespace galvivo
             {
                 Bitmap Btmp = null;
                 Btmp = new Bitmap(Properties.Resources.select_Page_over);
+                pictureBox_10.Image?.Dispose();
                 pictureBox_10.Image = Btmp;
             }
             m_nMousePageIndex = 9;
@@ -540,6 +559,7 @@ namespace galvivo
             {
                 Bitmap Btmp = null;
                 Btmp = new Bitmap(Properties.Resources.unselect_page);
+                pictureBox_10.Image?.Dispose();
                 pictureBox_10.Image = Btmp;
             }
             m_nMousePageIndex = -1;
@@ -557,6 +577,7 @@ namespace galvivo
             {
                 Bitmap Btmp = null;
                 Btmp = new Bitmap(Properties.Resources.right_page_over);
+                pictureBox_Right.Image?.Dispose();
                 pictureBox_Right.Image = Btmp;
             }
         }
@@ -572,6 +593,7 @@ namespace galvivo
             {
                 Bitmap Btmp = null;
                 Btmp = new Bitmap(Properties.Resources.right_page);
+                pictureBox_Right.Image?.Dispose();
                 pictureBox_Right.Image = Btmp;
             }
         }
@@ -588,6 +610,7 @@ namespace galvivo
             {
                 Bitmap Btmp = null;
                 Btmp = new Bitmap(Properties.Resources.left_page_over);
+                pictureBox_Left.Image?.Dispose();
                 pictureBox_Left.Image = Btmp;
             }
         }
@@ -602,6 +625,7 @@ namespace galvivo
             {
                 Bitmap Btmp = null;
                 Btmp = new Bitmap(Properties.Resources.left_page);
+                pictureBox_Left.Image?.Dispose();
                 pictureBox_Left.Image = Btmp;
             }
         }
