@@ -44,59 +44,59 @@ namespace galvivo
             {
                 case 1:
                     {
-                        Login Gui1 = new Login();
+                        Login uiLogin = new Login();
 
-                        if (Gui1 != null)
+                        if (uiLogin != null)
                         {
-                            finfo.uiForm = Gui1;
+                            finfo.uiForm = uiLogin;
                             // The form is registered before ShowDialog because ShowDialog blocks
                             // until the dialog closes. A key that is already registered makes Add
                             // throw, and then no dialog opens.
                             dict.Add(StInfo.strKey, finfo);
-                            Gui1.Init(Ptr);
-                            Gui1.ShowDialog();
+                            uiLogin.Init(Ptr);
+                            uiLogin.ShowDialog();
                         }
                         break;
                     }
                 case 2: //약정 미동의 & 오류
                     {
-                        SSOSetting Gui2 = new SSOSetting();
+                        SSOSetting uiSset = new SSOSetting();
 
-                        if (Gui2 != null)
+                        if (uiSset != null)
                         {
-                            finfo.uiForm = Gui2;
+                            finfo.uiForm = uiSset;
                             dict.Add(StInfo.strKey, finfo);
-                            Gui2.Init(Ptr);
-                            Gui2.ShowDialog();
+                            uiSset.Init(Ptr);
+                            uiSset.ShowDialog();
                         }
                         break;
                     }
-                case 3: //密码变更
+                case 3: //비밀번호 변경
                     {
-                        PasswordChange Gui3 = new PasswordChange();
+                        PasswordChange uiPasswd = new PasswordChange();
 
-                        if (Gui3 != null)
+                        if (uiPasswd != null)
                         {
-                            finfo.uiForm = Gui3;
+                            finfo.uiForm = uiPasswd;
                             dict.Add(StInfo.strKey, finfo);
-                            Gui3.Init(Ptr);
-                            Gui3.ShowDialog();
+                            uiPasswd.Init(Ptr);
+                            uiPasswd.ShowDialog();
                         }
                         break;
                     }
                 // Types 4, 12 and 13 share one SSOEnv form and differ only in the selection passed
                 // before it is shown.
-                case 4://未设置环境  //약정 과도기
-                case 12://图像보안
+                case 4://환경 미설정  //약정 과도기
+                case 12://이미지보안
                 case 13://화면보안
                     {
-                        SSOEnv Gui4 = new SSOEnv();
+                        SSOEnv uiSEnv = new SSOEnv();
 
-                        if (Gui4 != null)
+                        if (uiSEnv != null)
                         {
-                            finfo.uiForm = Gui4;
+                            finfo.uiForm = uiSEnv;
                             dict.Add(StInfo.strKey, finfo);
-                            Gui4.Init(Ptr);
+                            uiSEnv.Init(Ptr);
 
                             // Selection index by type: 4 gives 0, 12 gives 1, 13 gives 2.
                             int Inx = 0;
@@ -108,7 +108,7 @@ namespace galvivo
                                         break;
                                     }
 
-                                case 12: //图像보안
+                                case 12: //이미지보안
                                     {
                                         Inx = 1;
                                         break;
@@ -122,21 +122,21 @@ namespace galvivo
 
                             // The selection is set after Init and before ShowDialog, so the dialog
                             // opens on that index.
-                            Gui4.SetSelection(Inx);
-                            Gui4.ShowDialog();
+                            uiSEnv.SetSelection(Inx);
+                            uiSEnv.ShowDialog();
                         }
                         break;
                     }
                 case 5: //Msg
                     {
-                        MsgBox Gui5 = new MsgBox();
+                        MsgBox uiMsg = new MsgBox();
 
-                        if (Gui5 != null)
+                        if (uiMsg != null)
                         {
-                            finfo.uiForm = Gui5;
+                            finfo.uiForm = uiMsg;
                             dict.Add(StInfo.strKey, finfo);
-                            Gui5.Init(Ptr);
-                            Gui5.ShowDialog();
+                            uiMsg.Init(Ptr);
+                            uiMsg.ShowDialog();
                         }
                         break;
                     }
@@ -320,14 +320,14 @@ namespace galvivo
                         }
                     case 10:
                         {
-                            SecondAuth uiMsg = (SecondAuth)finfo.uiForm;
-                            if (uiMsg != null)
+                            SecondAuth uiSecondAuth = (SecondAuth)finfo.uiForm;
+                            if (uiSecondAuth != null)
                             {
-                                uiMsg.CppRecvMessage(strMsg);
+                                uiSecondAuth.CppRecvMessage(strMsg);
                             }
                             break;
                         }
-                    case 3: //密码变更
+                    case 3: //비밀번호 변경
                         {
                             PasswordChange uiPasswd = (PasswordChange)finfo.uiForm;
                             if (uiPasswd != null)
@@ -368,10 +368,10 @@ namespace galvivo
 
                     case 14:
                         {
-                            FSEAuth uiTakeoutResponse = (FSEAuth)finfo.uiForm;
-                            if (uiTakeoutResponse != null)
+                            FSEAuth uiFSEAuth = (FSEAuth)finfo.uiForm;
+                            if (uiFSEAuth != null)
                             {
-                                uiTakeoutResponse.CppRecvMessage(strMsg);
+                                uiFSEAuth.CppRecvMessage(strMsg);
                             }
                             break;
                         }
