@@ -16,11 +16,11 @@ namespace galvivo
         /// The host callback gets two pointers to null-terminated UTF-16 strings: the session key
         /// first, then the JSON message.
         /// </summary>
-        public delegate void PFNMESSAGECALLBACK(nint pKey, nint lParam);
+        public delegate void PFNMESSAGECALLBACK(IntPtr pKey, IntPtr lParam);
 
         private const int WS_EX_TOPMOST = 8;
         private Point clickdownPoint;
-        public nint m_pMessageCallBack;
+        public IntPtr m_pMessageCallBack;
         public string m_strKey = null;
         public string m_strTitle = null;
         public int m_nWidth;
@@ -29,8 +29,8 @@ namespace galvivo
         private string m_PolicyPeriod;
         private bool m_bDrmonoffuse;
         private bool m_bDrmonoff;
-        private int m_bAlarm_interval;
-        private int m_bAlarm_duration;
+        private int m_nAlarm_interval;
+        private int m_nAlarm_duration;
         private string m_Version;
         private bool m_bLogin;
 
@@ -49,9 +49,9 @@ namespace galvivo
             get
             {
                 CreateParams createParams = base.CreateParams;
-                // The literal 8 is WS_EX_TOPMOST. It is set as the window is created, so the
-                // window is topmost from the first moment it appears.
-                createParams.ExStyle = createParams.ExStyle | 8;
+                // WS_EX_TOPMOST is set as the window is created, so the window is topmost from the
+                // first moment it appears.
+                createParams.ExStyle |= WS_EX_TOPMOST;
                 return createParams;
             }
         }
@@ -67,41 +67,41 @@ namespace galvivo
         /// </summary>
         public void UpdatePolicy_Click()
         {
-            JObject jObject1 = new JObject();
-            jObject1.Add("msgtype", "SSO_UPDATE_POLICY");
-            jObject1.Add("msg", null);
-            CppSendMesage(jObject1.ToString());
+            JObject requestMessage = new JObject();
+            requestMessage.Add("msgtype", "SSO_UPDATE_POLICY");
+            requestMessage.Add("msg", null);
+            CppSendMesage(requestMessage.ToString());
         }
 
         public void SetTermClick(int nIndex)
         {
-            JObject jObject1 = new JObject();
-            JObject jObject2 = new JObject();
-            jObject1.Add("msgtype", "SSO_APPROVAL_TERM");
+            JObject requestMessage = new JObject();
+            JObject jsonDataObject = new JObject();
+            requestMessage.Add("msgtype", "SSO_APPROVAL_TERM");
             // The index is sent unchanged. Its meaning is up to the host.
-            jObject2.Add("term", nIndex);
-            jObject1.Add("msg", jObject2);
-            CppSendMesage(jObject1.ToString());
+            jsonDataObject.Add("term", nIndex);
+            requestMessage.Add("msg", jsonDataObject);
+            CppSendMesage(requestMessage.ToString());
         }
 
         public void SetPeriodClick(int nIndex)
         {
-            JObject jObject1 = new JObject();
-            JObject jObject2 = new JObject();
-            jObject1.Add("msgtype", "SSO_APPROVAL_PERIOD");
-            jObject2.Add("period", nIndex);
-            jObject1.Add("msg", jObject2);
-            CppSendMesage(jObject1.ToString());
+            JObject requestMessage = new JObject();
+            JObject jsonDataObject = new JObject();
+            requestMessage.Add("msgtype", "SSO_APPROVAL_PERIOD");
+            jsonDataObject.Add("period", nIndex);
+            requestMessage.Add("msg", jsonDataObject);
+            CppSendMesage(requestMessage.ToString());
         }
 
         public void SetDRMOnOffClick(bool bOn)
         {
-            JObject jObject1 = new JObject();
-            JObject jObject2 = new JObject();
-            jObject1.Add("msgtype", "SSO_DRM_ON_OFF");
-            jObject2.Add("on", bOn);
-            jObject1.Add("msg", jObject2);
-            CppSendMesage(jObject1.ToString());
+            JObject requestMessage = new JObject();
+            JObject jsonDataObject = new JObject();
+            requestMessage.Add("msgtype", "SSO_DRM_ON_OFF");
+            jsonDataObject.Add("on", bOn);
+            requestMessage.Add("msg", jsonDataObject);
+            CppSendMesage(requestMessage.ToString());
         }
 
         public void Init(IntPtr Ptr)
@@ -116,12 +116,12 @@ namespace galvivo
             lbTitle.Text = m_strTitle;
             Text = m_strTitle;
             env_Policy.SetParent(this);
-            JObject jObject1 = new JObject();
-            jObject1.Add("msgtype", "SSO_INIT_SETTING");
-            jObject1.Add("msg", null);
+            JObject requestMessage = new JObject();
+            requestMessage.Add("msgtype", "SSO_INIT_SETTING");
+            requestMessage.Add("msg", null);
             // The host answers this request through CppRecvMessage with msgtype SSO_INIT_SETTING,
             // carrying "resource" labels and "msg" settings.
-            CppSendMesage(jObject1.ToString());
+            CppSendMesage(requestMessage.ToString());
         }
 
         public void SetSelection(int nSelection)
@@ -159,79 +159,73 @@ namespace galvivo
         {
             // Malformed JSON throws here. msgtype must be present, and any message type other than
             // the two handled here is ignored.
-            JObject jObject = JObject.Parse(strMsg);
-            JToken item = jObject["msgtype"];
-            if (item.ToString() != "SSO_INIT_SETTING")
+            JObject recvMessage = JObject.Parse(strMsg);
+            JToken msgtype = recvMessage["msgtype"];
+            if (msgtype.ToString() != "SSO_INIT_SETTING")
             {
-                if (item.ToString() != "SSO_UPDATE_POLICY")
+                if (msgtype.ToString() != "SSO_UPDATE_POLICY")
                 {
                     return;
                 }
 
                 // An update-policy reply is ignored unless msg holds both "isresult" and "text".
-                JToken item3 = jObject["msg"];
-                if (item3 == null || !item3.HasValues)
+                JToken msg = recvMessage["msg"];
+                if (msg == null || !msg.HasValues)
                 {
                     return;
                 }
-                JToken item8 = item3["isresult"];
-                if (item8 == null)
+                JToken isresult = msg["isresult"];
+                if (isresult == null)
                 {
                     return;
                 }
-                JToken item10 = item3["text"];
-                if (item10 == null)
+                JToken text = msg["text"];
+                if (text == null)
                 {
                     return;
                 }
-                env_Policy.SetResult((int)item8, (string)item10);
+                env_Policy.SetResult((int)isresult, (string)text);
             }
             else
             {
                 // An init reply must contain "resource" and "msg", and msg must contain "islogin".
                 // A missing islogin makes the bool cast throw.
-                SetResource(jObject["resource"]);
-                JToken itempolicyperiod = jObject["msg"];
-                JToken text = itempolicyperiod["policyperiod"];
-                JToken itempolicydrmonoffuse = jObject["msg"];
-                JToken text22 = itempolicydrmonoffuse["drmonoffuse"];
-                JToken itempolicydrmonoff = jObject["msg"];
-                JToken text3 = itempolicydrmonoff["drmonoff"];
-                JToken itempolicalarm_interval = jObject["msg"];
-                JToken text4 = itempolicalarm_interval["alarm_interval"];
-                JToken itempolicalarm_duration = jObject["msg"];
-                JToken text5 = itempolicalarm_duration["alarm_duration"];
-                JToken itempolicversion = jObject["msg"];
-                JToken text6 = itempolicversion["version"];
-                JToken itempolicislogin = jObject["msg"];
-                JToken text7 = itempolicislogin["islogin"];
-                m_bLogin = (bool)text7;
+                SetResource(recvMessage["resource"]);
+                JToken msg = recvMessage["msg"];
+                JToken policyperiod = msg["policyperiod"];
+                JToken drmonoffuse = msg["drmonoffuse"];
+                JToken drmonoff = msg["drmonoff"];
+                JToken alarm_interval = msg["alarm_interval"];
+                JToken alarm_duration = msg["alarm_duration"];
+                JToken version = msg["version"];
+                JToken islogin = msg["islogin"];
+                m_bLogin = (bool)islogin;
                 // If version is absent, the version from an earlier reply is kept and shown again.
-                if (text6 != null)
+                if (version != null)
                 {
-                    m_Version = (string)text6;
+                    m_Version = (string)version;
                 }
                 env_About.SetVersion(m_Version);
                 // When not logged in, period, DRM and alarm settings stay as they were. The policy
                 // and option tabs also refuse to open.
                 if (!m_bLogin) return;
-                env_Policy.SetPeriod((string)text);
+                env_Policy.SetPeriod((string)policyperiod);
                 // If drmonoffuse is absent or 0, DRM is shown as unused and off and drmonoff is
                 // never read. Otherwise drmonoff must be present.
-                if (text22 == null || (int)text22 == 0)
+                if (drmonoffuse == null || (int)drmonoffuse == 0)
                 {
                     env_Option.SetDRMInfo(0, 0);
                 }
                 else
                 {
-                    env_Option.SetDRMInfo(1, (int)text3);
+                    env_Option.SetDRMInfo(1, (int)drmonoff);
                 }
                 // Alarm settings are applied only when both interval and duration are present.
-                if (text4 == null || text5 == null)
+                if (alarm_interval == null || alarm_duration == null)
                 {
                     return;
                 }
-                env_Option.SetAlarmInfo((int)text4, (int)text5);
+                env_Option.SetAlarmInfo((int)alarm_interval, (int)alarm_duration);
             }
         }
 
@@ -243,30 +237,30 @@ namespace galvivo
             {
                 return;
             }
-            SSOEnv.PFNMESSAGECALLBACK pfnmessagecallback = (SSOEnv.PFNMESSAGECALLBACK)Marshal.GetDelegateForFunctionPointer(m_pMessageCallBack, typeof(SSOEnv.PFNMESSAGECALLBACK));
-            if (pfnmessagecallback == null)
+            PFNMESSAGECALLBACK pCallBack = (PFNMESSAGECALLBACK)Marshal.GetDelegateForFunctionPointer(m_pMessageCallBack, typeof(PFNMESSAGECALLBACK));
+            if (pCallBack == null)
             {
                 return;
             }
-            IntPtr num = IntPtr.Zero;
-            IntPtr num2 = IntPtr.Zero;
+            IntPtr pMsg = IntPtr.Zero;
+            IntPtr pKey = IntPtr.Zero;
             try
             {
                 // Both buffers are freed in the finally block once the callback returns, so the
                 // host must copy the texts during the call if it needs them later.
-                num = Marshal.StringToHGlobalUni(strMsg);
-                num2 = Marshal.StringToHGlobalUni(m_strKey);
-                pfnmessagecallback(num2, num);
+                pMsg = Marshal.StringToHGlobalUni(strMsg);
+                pKey = Marshal.StringToHGlobalUni(m_strKey);
+                pCallBack(pKey, pMsg);
             }
             finally
             {
-                if (num != IntPtr.Zero)
+                if (pMsg != IntPtr.Zero)
                 {
-                    Marshal.FreeHGlobal(num);
+                    Marshal.FreeHGlobal(pMsg);
                 }
-                if (num2 != IntPtr.Zero)
+                if (pKey != IntPtr.Zero)
                 {
-                    Marshal.FreeHGlobal(num2);
+                    Marshal.FreeHGlobal(pKey);
                 }
             }
         }
@@ -344,14 +338,13 @@ namespace galvivo
             if (!m_bLogin) {
                 return;
             }
-            Bitmap bitmap = null;
-            pictureBox_Env_Option.Image = bitmap;
-            pictureBox_Env_About.Image = bitmap;
+            pictureBox_Env_Option.Image = null;
+            pictureBox_Env_About.Image = null;
             label_tab_Env_Option.BackColor = Color.FromArgb(248, 249, 250);
             label_tab_Env_Option.ForeColor = Color.FromArgb(113, 121, 133);
             label_tab_Env_About.BackColor = Color.FromArgb(248, 249, 250);
             label_tab_Env_About.ForeColor = Color.FromArgb(113, 121, 133);
-            bitmap = new Bitmap(Resources.Env_active);
+            Bitmap bitmap = new Bitmap(Resources.Env_active);
             pictureBox_Env_Policy.Image = bitmap;
             label_tab_Env_Policy.BackColor = Color.FromArgb(49, 130, 246);
             label_tab_Env_Policy.ForeColor = Color.FromArgb(255, 255, 255);
@@ -367,14 +360,13 @@ namespace galvivo
             }
             // Leaving the policy tab clears its last update result.
             env_Policy.ClearResult();
-            Bitmap bitmap = null;
-            pictureBox_Env_Policy.Image = bitmap;
-            pictureBox_Env_About.Image = bitmap;
+            pictureBox_Env_Policy.Image = null;
+            pictureBox_Env_About.Image = null;
             label_tab_Env_Policy.BackColor = Color.FromArgb(248, 249, 250);
             label_tab_Env_Policy.ForeColor = Color.FromArgb(113, 121, 133);
             label_tab_Env_About.BackColor = Color.FromArgb(248, 249, 250);
             label_tab_Env_About.ForeColor = Color.FromArgb(113, 121, 133);
-            bitmap = new Bitmap(Resources.Env_active);
+            Bitmap bitmap = new Bitmap(Resources.Env_active);
             pictureBox_Env_Option.Image = bitmap;
             label_tab_Env_Option.BackColor = Color.FromArgb(49, 130, 246);
             label_tab_Env_Option.ForeColor = Color.FromArgb(255, 255, 255);
@@ -386,9 +378,8 @@ namespace galvivo
         private void pictureBox_Env_About_Click(object sender, EventArgs e)
         {
             env_Policy.ClearResult();
-            Bitmap bitmap = null;
-            pictureBox_Env_Option.Image = bitmap;
-            pictureBox_Env_Policy.Image = bitmap;
+            pictureBox_Env_Option.Image = null;
+            pictureBox_Env_Policy.Image = null;
             label_tab_Env_Option.BackColor = Color.FromArgb(248, 249, 250);
             label_tab_Env_Policy.BackColor = Color.FromArgb(248, 249, 250);
             // When logged out, the policy and option tabs are greyed out because their click
@@ -403,7 +394,7 @@ namespace galvivo
                 label_tab_Env_Policy.ForeColor = Color.FromArgb(209, 214, 219);
                 label_tab_Env_Option.ForeColor = Color.FromArgb(209, 214, 219);
             }
-            bitmap = new Bitmap(Resources.Env_active);
+            Bitmap bitmap = new Bitmap(Resources.Env_active);
             pictureBox_Env_About.Image = bitmap;
             label_tab_Env_About.BackColor = Color.FromArgb(49, 130, 246);
             label_tab_Env_About.ForeColor = Color.FromArgb(255, 255, 255);
