@@ -48,8 +48,7 @@ namespace galvivo
 
             if (m_bSelection == true)
             {
-                System.Drawing.Bitmap tmpBitMap = null;
-                tmpBitMap = new Bitmap(Properties.Resources.EnvSel);
+                System.Drawing.Bitmap tmpBitMap = new Bitmap(Properties.Resources.EnvSel);
                 pictureBox_ComboListItem.Image?.Dispose();
                 pictureBox_ComboListItem.Image = tmpBitMap;
                 pictureBox_ComboListItem.Show();
@@ -124,8 +123,7 @@ namespace galvivo
         {
             if (m_bSelection == false && !pictureBox_ComboListItem.Visible)
             {
-                System.Drawing.Bitmap tmpBitMap = null;
-                tmpBitMap = new Bitmap(Properties.Resources.EnvOver);
+                System.Drawing.Bitmap tmpBitMap = new Bitmap(Properties.Resources.EnvOver);
                 pictureBox_ComboListItem.Image = tmpBitMap;
                 pictureBox_ComboListItem.Show();
                 labelComboListItem.BackColor = Color.FromArgb(0xEB, 0xEF, 0xF2);

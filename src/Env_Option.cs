@@ -303,8 +303,7 @@ namespace galvivo
                 AutoSize = false
             };
 
-            Bitmap tmpBitMap = null;
-            tmpBitMap = new Bitmap(Properties.Resources.term);
+            Bitmap tmpBitMap = new Bitmap(Properties.Resources.term);
 
             pEnv_Term_list.GetBackImage().Image = tmpBitMap;
 
@@ -329,9 +328,7 @@ namespace galvivo
         /// </summary>
         private void termComboListItem_Click(object sender, EventArgs e)
         {
-            string curStr = pEnv_Term_list.m_strCurLabel;
-
-            label_term.Text = curStr;
+            label_term.Text = pEnv_Term_list.m_strCurLabel;
 
             // Closes the most recently opened term drop-down, which the field holds.
             _toolStripDropDown_term.Close();
@@ -341,9 +338,7 @@ namespace galvivo
 
         private void periodComboListItem_Click(object sender, EventArgs e)
         {
-            string curStr = pEnv_Period_list.m_strCurLabel;
-
-            label_period.Text = curStr;
+            label_period.Text = pEnv_Period_list.m_strCurLabel;
 
             _toolStripDropDown_period.Close();
 
@@ -370,8 +365,7 @@ namespace galvivo
                 AutoSize = false
             };
 
-            Bitmap tmpBitMap = null;
-            tmpBitMap = new Bitmap(Properties.Resources.period);
+            Bitmap tmpBitMap = new Bitmap(Properties.Resources.period);
 
             pEnv_Period_list.GetBackImage().Image = tmpBitMap;
 
@@ -391,24 +385,21 @@ namespace galvivo
         /// </summary>
         private void pictureBox_alarm_term_leave(object sender, EventArgs e)
         {
-            System.Drawing.Bitmap tmpBitMap = null;
-            tmpBitMap = new Bitmap(Properties.Resources.Env_combo_deactive);
+            System.Drawing.Bitmap tmpBitMap = new Bitmap(Properties.Resources.Env_combo_deactive);
             pictureBox_alarm_term.Image?.Dispose();
             pictureBox_alarm_term.Image = tmpBitMap;
         }
 
         private void pictureBox_alarm_term_over(object sender, MouseEventArgs e)
         {
-            System.Drawing.Bitmap tmpBitMap = null;
-            tmpBitMap = new Bitmap(Properties.Resources.Env_combo_active);
+            System.Drawing.Bitmap tmpBitMap = new Bitmap(Properties.Resources.Env_combo_active);
             pictureBox_alarm_term.Image?.Dispose();
             pictureBox_alarm_term.Image = tmpBitMap;
         }
 
         private void pictureBox_alarm_period_leave(object sender, EventArgs e)
         {
-            System.Drawing.Bitmap tmpBitMap = null;
-            tmpBitMap = new Bitmap(Properties.Resources.Env_combo_deactive);
+            System.Drawing.Bitmap tmpBitMap = new Bitmap(Properties.Resources.Env_combo_deactive);
             pictureBox_alarm_period.Image?.Dispose();
             pictureBox_alarm_period.Image = tmpBitMap;
 
@@ -416,8 +407,7 @@ namespace galvivo
 
         private void pictureBox_alarm_period_over(object sender, MouseEventArgs e)
         {
-            System.Drawing.Bitmap tmpBitMap = null;
-            tmpBitMap = new Bitmap(Properties.Resources.Env_combo_active);
+            System.Drawing.Bitmap tmpBitMap = new Bitmap(Properties.Resources.Env_combo_active);
             pictureBox_alarm_period.Image?.Dispose();
             pictureBox_alarm_period.Image = tmpBitMap;
         }

@@ -11,34 +11,7 @@ namespace galvivo
 	/// </summary>
 	public class Env_Period_list : System.Windows.Forms.UserControl
 	{
-		private EventHandler h;
-		public event EventHandler Link_ComboListItem_Click
-		{
-			add
-			{
-				// Lock-free subscribe: retry Combine until CompareExchange finds h unchanged, so
-				// concurrent add and remove calls never drop each other's handlers.
-				var handler10 = h;
-				EventHandler handler20;
-				do
-				{
-					handler20 = handler10;
-					var toCompare = (EventHandler)System.Delegate.Combine(handler20, value);
-					handler10 = System.Threading.Interlocked.CompareExchange(ref h, toCompare, handler20);
-				} while ((object)handler10 != (object)handler20);
-			}
-			remove
-			{
-				var handler10 = h;
-				EventHandler handler20;
-				do
-				{
-					handler20 = handler10;
-					var toCompare = (EventHandler)System.Delegate.Remove(handler20, value);
-					handler10 = System.Threading.Interlocked.CompareExchange(ref h, toCompare, handler20);
-				} while ((object)handler10 != (object)handler20);
-			}
-		}
+		public event EventHandler Link_ComboListItem_Click;
 
 		private bool m_bTermType = false;
 		private EnvComListItem comboItem;
@@ -105,7 +78,7 @@ namespace galvivo
 		/// </summary>
 		public void ComboListItem_Click(object sender, EventArgs e)
 		{
-			EventHandler handler = h;
+			EventHandler handler = Link_ComboListItem_Click;
 			if(handler != null)
 			{
 				// A list whose SetList marked no row has none to unmark.
@@ -146,7 +119,7 @@ namespace galvivo
 			path.CloseFigure();
 			return path;
 		}
-		private void securitylevel_list_paint(object sender, System.Windows.Forms.PaintEventArgs e)
+		private void Env_Period_list_paint(object sender, System.Windows.Forms.PaintEventArgs e)
 		{
 			
 		}
