@@ -18,7 +18,7 @@ namespace galvivo
         }
 
         private const int WS_EX_TOPMOST = 0x00000008;
-        public nint m_pMessageCallBack = 0;
+        public IntPtr m_pMessageCallBack = IntPtr.Zero;
         public string m_strKey;
         public string m_strUrlPath;
         public string m_strTitle;
@@ -29,18 +29,17 @@ namespace galvivo
         private bool isTitleBarDrag = false;
         private Point clickdownPoint;
 
-        public delegate void PFNMESSAGECALLBACK(nint pKey, nint lParam);
+        public delegate void PFNMESSAGECALLBACK(IntPtr pKey, IntPtr lParam);
 
 
         protected override CreateParams CreateParams
         {
             get
             {
-                CreateParams
-                    cp = base.CreateParams;
-                 // Adds the topmost extended style when the window is created, alongside the
-                 // designer's TopMost setting.
-                 cp.ExStyle |= WS_EX_TOPMOST;
+                CreateParams cp = base.CreateParams;
+                // Adds the topmost extended style when the window is created, alongside the
+                // designer's TopMost setting.
+                cp.ExStyle |= WS_EX_TOPMOST;
                 return cp;
             }
         }
@@ -51,11 +50,10 @@ namespace galvivo
             
         }
 
-        public void Init(nint Ptr)
+        public void Init(IntPtr Ptr)
         {
-            _STPARAM_INIT stp = new _STPARAM_INIT();
             // Ptr must point to memory laid out as _STPARAM_INIT; it is read only here.
-            stp = Marshal.PtrToStructure<_STPARAM_INIT>(Ptr);
+            _STPARAM_INIT stp = Marshal.PtrToStructure<_STPARAM_INIT>(Ptr);
 
             borderLine = Color.FromArgb(112, 112, 112);
 
@@ -70,10 +68,10 @@ namespace galvivo
             JObject jobject = new JObject();
             jobject.Add("msgtype", "SSO_INIT_SETTING");
             jobject.Add("msg", null);
-            string strMag = jobject.ToString();
+            string strMsg = jobject.ToString();
             // Requests title, body and button text; the host's reply arrives through
             // CppRecvMessage.
-            CppSendMesage(strMag);
+            CppSendMesage(strMsg);
         }
 
         private void SetResource(JToken resource)
@@ -93,13 +91,10 @@ namespace galvivo
                 JToken jmsg = parsed["msg"];
                 JToken title = jmsg["title"];
                 JToken msg = jmsg["msg"];
-                JToken errcode = jmsg["errcode"];
                 // The reply must carry a resource object holding IDS_FED5_OK.
                 SetResource(parsed["resource"]);
                 string strTitle = (string)title;
                 string strBody = (string)msg;
-
-                string strErrorCode = (string)errcode;
                 // A missing or empty title keeps the one set in Init; an empty body keeps the
                 // current text.
                 if (strTitle != null && strTitle.Length > 0)
@@ -125,15 +120,15 @@ namespace galvivo
             {
                 return;
             }
-            nint msgPtr = IntPtr.Zero;
-            nint strKey = IntPtr.Zero;
+            IntPtr msgPtr = IntPtr.Zero;
+            IntPtr keyPtr = IntPtr.Zero;
             try
             {
                 msgPtr = Marshal.StringToHGlobalUni(strMsg);
-                strKey = Marshal.StringToHGlobalUni(m_strKey);
+                keyPtr = Marshal.StringToHGlobalUni(m_strKey);
                 // Both strings are freed in the finally block once the callback returns, so the
                 // host must copy anything it needs to keep.
-                messageCallback(strKey, msgPtr);
+                messageCallback(keyPtr, msgPtr);
             }
             finally
             {
@@ -141,9 +136,9 @@ namespace galvivo
                 {
                     Marshal.FreeHGlobal(msgPtr);
                 }
-                if (strKey != IntPtr.Zero)
+                if (keyPtr != IntPtr.Zero)
                 {
-                    Marshal.FreeHGlobal(strKey);
+                    Marshal.FreeHGlobal(keyPtr);
                 }
             }
         }
@@ -222,8 +217,8 @@ namespace galvivo
             jobject.Add("msgtype", "SSO_OK_BUTTON");
             JObject jbody = new JObject();
             jobject.Add("msg", jbody);
-            string strMag = jobject.ToString();
-            CppSendMesage(strMag);
+            string strMsg = jobject.ToString();
+            CppSendMesage(strMsg);
         }
 
         private void pbbuttonOk_MouseLeave(object sender, EventArgs e)

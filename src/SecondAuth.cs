@@ -38,9 +38,9 @@ namespace galvivo
         private Color borderLine;    // 외곽 테두리 선
 
         private bool isTitleBarDrag; // 윈도우 채목 드래그 여부
-        private Point clickdownPoint; // 드래그 座標
+        private Point clickdownPoint; // 드래그 좌표
 
-        public nint m_pMessageCallBack; // c#에서 호출한 델리게이트의 포인터값.
+        public IntPtr m_pMessageCallBack; // c#에서 호출한 델리게이트의 포인터값.
         public string m_strKey;
 
         public string m_strUrlPath;    // webview 의 원주소.
@@ -49,7 +49,7 @@ namespace galvivo
         public int m_nHeight;          // 윈도우 높이
 
 
-        public delegate void PFNMESSAGECALLBACK(nint pKey, nint lParam);
+        public delegate void PFNMESSAGECALLBACK(IntPtr pKey, IntPtr lParam);
 
         public SecondAuth()
         {
@@ -59,7 +59,7 @@ namespace galvivo
         /// <summary>
         /// 생성자로는 초기화할 수 없으므로 함수를 만들어서 파라미터 초기화.
         /// </summary>
-        public void Init(nint Ptr)
+        public void Init(IntPtr Ptr)
         {
             _STPARAM_INIT sTParam = new _STPARAM_INIT();
             // This overload fills an existing object, so _STPARAM_INIT has to be a class with
@@ -84,11 +84,11 @@ namespace galvivo
             this.Size = new System.Drawing.Size(
                 this.ClientRectangle.Width, this.ClientRectangle.Height);
 
-            var jobj3 = new JObject();
-            jobj3.Add("msgtype", "SSO_INIT_SETTING");
+            var requestMessage = new JObject();
+            requestMessage.Add("msgtype", "SSO_INIT_SETTING");
             // This serializes as "msg": null.
-            jobj3.Add("msg", null);
-            CppSendMesage(jobj3.ToString());
+            requestMessage.Add("msg", null);
+            CppSendMesage(requestMessage.ToString());
         }
 
 
@@ -107,24 +107,24 @@ namespace galvivo
             if (pCallback == null)
                 return;
 
-            nint StringPtr = IntPtr.Zero;
-            nint StringPtr1 = IntPtr.Zero;
+            IntPtr pMsg = IntPtr.Zero;
+            IntPtr pKey = IntPtr.Zero;
             // Both buffers are freed as soon as the callback returns, so the host has to copy the
             // key and the message if it needs them later.
             try
             {
-                StringPtr = Marshal.StringToHGlobalUni(strMsg);
-                StringPtr1 = Marshal.StringToHGlobalUni(m_strKey);
+                pMsg = Marshal.StringToHGlobalUni(strMsg);
+                pKey = Marshal.StringToHGlobalUni(m_strKey);
                 // C++영역으로 값 전달.
-                pCallback(StringPtr1, StringPtr);
+                pCallback(pKey, pMsg);
             }
             finally
             {
                 // 힙에 올려두었던 영역 해제.
-                if (StringPtr != IntPtr.Zero)
-                    Marshal.FreeHGlobal(StringPtr);
-                if (StringPtr1 != IntPtr.Zero)
-                    Marshal.FreeHGlobal(StringPtr1);
+                if (pMsg != IntPtr.Zero)
+                    Marshal.FreeHGlobal(pMsg);
+                if (pKey != IntPtr.Zero)
+                    Marshal.FreeHGlobal(pKey);
             }
         }
 
@@ -146,28 +146,27 @@ namespace galvivo
         public void CppRecvMessage(string strMsg)
         {
             // msgtype must be present. Any value other than the two handled below is ignored.
-            JObject o = JObject.Parse(strMsg);
-            JToken Result = o["msgtype"];
-            if (Result.ToString() == "SSO_INIT_SETTING")
+            JObject recvMessage = JObject.Parse(strMsg);
+            JToken msgtype = recvMessage["msgtype"];
+            if (msgtype.ToString() == "SSO_INIT_SETTING")
             {
-                JToken Resource = o["resource"];
+                JToken Resource = recvMessage["resource"];
                 SetResource(Resource);
 
-                JToken Msg = o["msg"];
+                JToken Msg = recvMessage["msg"];
                 JToken userid = Msg["userid"];
                 label_id.Text = (string)userid;
             }
-            else if (Result.ToString() == "SSO_SHOW_ERRMSG")
+            else if (msgtype.ToString() == "SSO_SHOW_ERRMSG")
             {
-                JToken Msg = o["msg"];
+                JToken Msg = recvMessage["msg"];
                 JToken showmessage = Msg["showmessage"];
                 labelError.Text = (string)showmessage;
                 // This makes room for labelError (y 235, height 40) by moving the button down 22
                 // px, from 258 to 280, and its label from 269 to 291.
                 buttonOK.Location = new Point(41, 280);
                 labelOK.Location = new Point(50, 291);
-                System.Drawing.Bitmap newbmp = null;
-                newbmp = new Bitmap(Resources.sso_edit_error);
+                System.Drawing.Bitmap newbmp = new Bitmap(Resources.sso_edit_error);
                 pictureBox_editID.Image = newbmp;
             }
 
@@ -214,29 +213,25 @@ namespace galvivo
         }
         private void pbTitleClose_MouseHover(object sender, EventArgs e)
         {
-            System.Drawing.Bitmap newbmp = null;
-            newbmp = new Bitmap(Resources.close_over);
+            System.Drawing.Bitmap newbmp = new Bitmap(Resources.close_over);
             this.pbTitleClose.Image?.Dispose();
             this.pbTitleClose.Image = newbmp;
         }
         private void pbTitleClose_MouseLeave(object sender, EventArgs e)
         {
-            System.Drawing.Bitmap newbmp = null;
-            newbmp = new Bitmap(Resources.close);
+            System.Drawing.Bitmap newbmp = new Bitmap(Resources.close);
             this.pbTitleClose.Image?.Dispose();
             this.pbTitleClose.Image = newbmp;
         }
         private void pbTitleMinimize_MouseHover(object sender, EventArgs e)
         {
-            System.Drawing.Bitmap newbmp = null;
-            newbmp = new Bitmap(Resources.minimize_over);
+            System.Drawing.Bitmap newbmp = new Bitmap(Resources.minimize_over);
             this.pbTitleMinimize.Image?.Dispose();
             this.pbTitleMinimize.Image = newbmp;
         }
         private void pbTitleMinimize_MouseLeave(object sender, EventArgs e)
         {
-            System.Drawing.Bitmap newbmp = null;
-            newbmp = new Bitmap(Resources.minimize);
+            System.Drawing.Bitmap newbmp = new Bitmap(Resources.minimize);
             this.pbTitleMinimize.Image?.Dispose();
             this.pbTitleMinimize.Image = newbmp;
         }
@@ -251,8 +246,7 @@ namespace galvivo
 
         private void pbbuttonOk_MouseLeave(object sender, EventArgs e)
         {
-            System.Drawing.Bitmap newbmp = null;
-            newbmp = new Bitmap(Resources.btn_ok);
+            System.Drawing.Bitmap newbmp = new Bitmap(Resources.btn_ok);
             this.buttonOK.Image = newbmp;
             // labelOK covers the button image, so its back color is changed along with each button
             // state.
@@ -261,22 +255,19 @@ namespace galvivo
 
         private void pbbuttonOk_MouseHover(object sender, EventArgs e)
         {
-            System.Drawing.Bitmap newbmp = null;
-            newbmp = new Bitmap(Resources.btn_ok_over);
+            System.Drawing.Bitmap newbmp = new Bitmap(Resources.btn_ok_over);
             this.buttonOK.Image = newbmp;
             labelOK.BackColor = System.Drawing.Color.FromArgb(27, 100, 218);
         }
         private void pbbuttonOk_MouseDown(object sender, MouseEventArgs e)
         {
-            System.Drawing.Bitmap newbmp = null;
-            newbmp = new Bitmap(Resources.btn_ok_click);
+            System.Drawing.Bitmap newbmp = new Bitmap(Resources.btn_ok_click);
             this.buttonOK.Image = newbmp;
             labelOK.BackColor = System.Drawing.Color.FromArgb(173, 205, 251);
         }
         private void pbbuttonOk_MouseUp(object sender, MouseEventArgs e)
         {
-            System.Drawing.Bitmap newbmp = null;
-            newbmp = new Bitmap(Resources.btn_ok);
+            System.Drawing.Bitmap newbmp = new Bitmap(Resources.btn_ok);
             this.buttonOK.Image = newbmp;
             labelOK.BackColor = System.Drawing.Color.FromArgb(49, 130, 246);
         }
@@ -286,13 +277,13 @@ namespace galvivo
         /// </summary>
         private void pbbutton_submit(object sender, EventArgs e)
         {
-            var jobj2 = new JObject();
-            jobj2.Add("msgtype", "SSO_OK_BUTTON");
-            var jobj3 = new JObject();
-            jobj3.Add("userid", label_id.Text.ToString());
-            jobj3.Add("password", textPassword.Text.ToString() );
-            jobj2.Add("msg", jobj3);
-            CppSendMesage(jobj2.ToString());
+            var requestMessage = new JObject();
+            requestMessage.Add("msgtype", "SSO_OK_BUTTON");
+            var jsonDataObject = new JObject();
+            jsonDataObject.Add("userid", label_id.Text);
+            jsonDataObject.Add("password", textPassword.Text);
+            requestMessage.Add("msg", jsonDataObject);
+            CppSendMesage(requestMessage.ToString());
         }
 
         private void textPassword_KeyUp(object sender, KeyEventArgs e)
