@@ -111,11 +111,11 @@ namespace galvivo
         {
             // Input must be valid JSON with a "msgtype" key, or this throws. Any msgtype other
             // than the two handled here is ignored.
-            JObject logainformation = JObject.Parse(strMsg);
-            JToken token_msgtype = logainformation["msgtype"];
+            JObject recvMessage = JObject.Parse(strMsg);
+            JToken token_msgtype = recvMessage["msgtype"];
             if(token_msgtype.ToString() == "SSO_INIT_SETTING")
             {
-                JToken msg = logainformation["msg"];
+                JToken msg = recvMessage["msg"];
                 JToken show_autologin = msg["show_autologin"];
                 JToken autologin = msg["autologin"];
                 JToken show_saveid = msg["show_saveid"];
@@ -142,7 +142,7 @@ namespace galvivo
 
                 // Resource texts come from the top level of the message, beside "msg", not from
                 // inside it.
-                SetResource(logainformation["resource"]);
+                SetResource(recvMessage["resource"]);
 
                 string _userid = (string)userid;
                 // These bool casts, and the int cast of logintype below, throw when the key is
@@ -216,7 +216,7 @@ namespace galvivo
             }
             else if(token_msgtype.ToString() == "SSO_SHOW_ERRMSG" )
             {
-                JToken msg = logainformation["msg"];
+                JToken msg = recvMessage["msg"];
                 JToken showmessage = msg["showmessage"];
                 // Once this is non-null, textId_Click and textPassword_Click stop swapping the
                 // edit frames, so the error frames set below stay visible.
@@ -234,8 +234,7 @@ namespace galvivo
                 labelSaveId.Location = new Point(68, 428);
                 labelAutoLogin.Location = new Point(69, 468);
                 
-                Bitmap bm = null;
-                bm = new Bitmap(galvivo.Properties.Resources.sso_edit_error);
+                Bitmap bm = new Bitmap(galvivo.Properties.Resources.sso_edit_error);
                 pictureId.Image = bm;
                 bm = new Bitmap(galvivo.Properties.Resources.sso_edit_error);
                 picturePassword.Image = bm;
@@ -250,8 +249,8 @@ namespace galvivo
             if (m_pMessageCallBack == IntPtr.Zero)
                 return;
 
-            PFNMESSAGECALLBACK delegateHandlerFSPMsgCallback = (PFNMESSAGECALLBACK)Marshal.GetDelegateForFunctionPointer(m_pMessageCallBack, typeof(PFNMESSAGECALLBACK));
-            if (delegateHandlerFSPMsgCallback == null)
+            PFNMESSAGECALLBACK pCallBack = (PFNMESSAGECALLBACK)Marshal.GetDelegateForFunctionPointer(m_pMessageCallBack, typeof(PFNMESSAGECALLBACK));
+            if (pCallBack == null)
             {
                 return;
             }
@@ -264,7 +263,7 @@ namespace galvivo
 
                 intPtrKey = Marshal.StringToHGlobalUni(m_strKey);
 
-                delegateHandlerFSPMsgCallback(intPtrKey, intPtrMsg);
+                pCallBack(intPtrKey, intPtrMsg);
             }
             finally
             {
@@ -541,8 +540,8 @@ namespace galvivo
             // {"msgtype":"SSO_OK_BUTTON","msg":{"userid":"u1","password":"p","autologin":false,"saveid":true}}.
             login_data.Add("msgtype", "SSO_OK_BUTTON");
             JObject msg = new JObject();
-            msg.Add("userid", textId.Text.ToString());
-            msg.Add("password", textPassword.Text.ToString());
+            msg.Add("userid", textId.Text);
+            msg.Add("password", textPassword.Text);
             msg.Add("autologin", isAutoLogin);
             msg.Add("saveid", isSaveid);
             login_data.Add("msg", msg);
@@ -559,8 +558,7 @@ namespace galvivo
             textId.Focus();
             if(m_strShowMessage == null)
             {
-                Bitmap bm = null;
-                bm = new Bitmap(galvivo.Properties.Resources.sso_edit_active);
+                Bitmap bm = new Bitmap(galvivo.Properties.Resources.sso_edit_active);
                 pictureId.Image = bm;
                 bm = new Bitmap(galvivo.Properties.Resources.sso_edit);
                 picturePassword.Image = bm;
@@ -573,8 +571,7 @@ namespace galvivo
 
             if (m_strShowMessage == null)
             {
-                Bitmap bm = null;
-                bm = new Bitmap(galvivo.Properties.Resources.sso_edit);
+                Bitmap bm = new Bitmap(galvivo.Properties.Resources.sso_edit);
                 pictureId.Image = bm;
                 bm = new Bitmap(galvivo.Properties.Resources.sso_edit_active);
                 picturePassword.Image = bm;

@@ -45,14 +45,14 @@ namespace galvivo
             String ecobody = (String)resource["ecobody"];
             String userid = (String)resource["IDS_SSO_USERID"];
             String password = (String)resource["IDS_SSO_PASSWORD"];
-            String remeberid = (String)resource["IDS_SSO_REMEMBER_ID"];
+            String rememberid = (String)resource["IDS_SSO_REMEMBER_ID"];
             String autologin = (String)resource["IDS_SSO_AUTO_LOGIN"];
             String login = (String)resource["IDS_SSO_LOGIN"];
 
             labelBody.Text = ecobody;
             label_id.Text = userid;
             label_password.Text = password;
-            labelSaveId.Text = remeberid;
+            labelSaveId.Text = rememberid;
             labelAutoLogin.Text = autologin;
             m_strOK = login;
 
@@ -140,15 +140,14 @@ namespace galvivo
                 // non-null, the click handlers stop restoring the normal frames, so the error look
                 // stays. A message without "showmessage" leaves it null and the frames reset on
                 // the next click.
-                Bitmap bmpAddress = null;
-                bmpAddress = new Bitmap(Properties.Resources.sso_edit_error);
-                this.pictureId.Image = (Image)bmpAddress;
+                Bitmap bmpAddress = new Bitmap(Properties.Resources.sso_edit_error);
+                this.pictureId.Image = bmpAddress;
 
                 bmpAddress = new Bitmap(Properties.Resources.sso_edit_error);
-                this.picturePassword.Image = (Image)bmpAddress;
+                this.picturePassword.Image = bmpAddress;
 
                 bmpAddress = new Bitmap(Properties.Resources.sso_edit_error);
-                this.pictureBox_address.Image = (Image)bmpAddress;
+                this.pictureBox_address.Image = bmpAddress;
             }
         }
 
@@ -162,8 +161,8 @@ namespace galvivo
             // The host pointer is wrapped as a managed delegate on every send. Without an
             // UnmanagedFunctionPointer attribute the platform default convention applies (stdcall
             // on x86), so the host function must match PFNMESSAGECALLBACK exactly.
-            PFNMESSAGECALLBACK pTemp = (PFNMESSAGECALLBACK)Marshal.GetDelegateForFunctionPointer(m_pMessageCallBack, typeof(PFNMESSAGECALLBACK));
-            if (pTemp == null)
+            PFNMESSAGECALLBACK pCallBack = (PFNMESSAGECALLBACK)Marshal.GetDelegateForFunctionPointer(m_pMessageCallBack, typeof(PFNMESSAGECALLBACK));
+            if (pCallBack == null)
             {
                 return;
             }
@@ -175,7 +174,7 @@ namespace galvivo
                 // A null key yields IntPtr.Zero, so the host may receive a null key pointer. That
                 // is also why each free below is guarded.
                 iptrKey = Marshal.StringToHGlobalUni(m_strKey);
-                pTemp(iptrKey, iptrMsg);
+                pCallBack(iptrKey, iptrMsg);
             }
             finally
             {
@@ -262,28 +261,28 @@ namespace galvivo
         {
             Bitmap bitmap = new Bitmap(Properties.Resources.close_over);
             pbTitleClose.Image?.Dispose();
-            pbTitleClose.Image = (Image)bitmap;
+            pbTitleClose.Image = bitmap;
         }
 
         private void pbTitleClose_MouseLeave(object sender, EventArgs e)
         {
             Bitmap bitmap = new Bitmap(Properties.Resources.close);
             pbTitleClose.Image?.Dispose();
-            pbTitleClose.Image = (Image)bitmap;
+            pbTitleClose.Image = bitmap;
         }
 
         private void pbTitleMinimize_MouseHover(object sender, EventArgs e)
         {
             Bitmap bitmap = new Bitmap(Properties.Resources.minimize_over);
             pbTitleMinimize.Image?.Dispose();
-            pbTitleMinimize.Image = (Image)bitmap;
+            pbTitleMinimize.Image = bitmap;
         }
 
         private void pbTitleMinimize_MouseLeave(object sender, EventArgs e)
         {
             Bitmap bitmap = new Bitmap(Properties.Resources.minimize);
             pbTitleMinimize.Image?.Dispose();
-            pbTitleMinimize.Image = (Image)bitmap;
+            pbTitleMinimize.Image = bitmap;
         }
 
         private void WinFormUI_Paint(object sender, PaintEventArgs e)
@@ -298,26 +297,26 @@ namespace galvivo
 
             Bitmap bitmap = new Bitmap(Properties.Resources._300_40_green_button);
             buttonOK.Image?.Dispose();
-            buttonOK.Image = (Image)bitmap;
+            buttonOK.Image = bitmap;
         }
 
         private void pbbuttonOk_MouseHover(object sender, EventArgs e)
         {
             Bitmap bitmap = new Bitmap(Properties.Resources._300_40_green_button_over);
             buttonOK.Image?.Dispose();
-            buttonOK.Image = (Image)bitmap;
+            buttonOK.Image = bitmap;
         }
 
         private void pbbuttonOk_MouseDown(object sender, MouseEventArgs e)
         {
             Bitmap bitmap = new Bitmap(Properties.Resources._300_40_green_button_over);
-            buttonOK.Image = (Image)bitmap;
+            buttonOK.Image = bitmap;
         }
 
         private void pbbuttonOk_MouseUp(object sender, MouseEventArgs e)
         {
             Bitmap bitmap = new Bitmap(Properties.Resources._300_40_green_button);
-            buttonOK.Image = (Image)bitmap;
+            buttonOK.Image = bitmap;
         }
 
         private void pbbuttonOK_paint(object sender, PaintEventArgs e)
@@ -343,7 +342,7 @@ namespace galvivo
                 bitmap = new Bitmap(Properties.Resources.checkboxover);
             }
             pictureSaveId.Image?.Dispose();
-            pictureSaveId.Image = (Image)bitmap;
+            pictureSaveId.Image = bitmap;
         }
 
         private void pictureSaveId_MouseLeave(object sender, EventArgs e)
@@ -358,7 +357,7 @@ namespace galvivo
                 bitmap = new Bitmap(Properties.Resources.checkboxoff);
             }
             pictureSaveId.Image?.Dispose();
-            pictureSaveId.Image = (Image)bitmap;
+            pictureSaveId.Image = bitmap;
         }
 
         private void pictureSaveId_MouseDown(object sender, MouseEventArgs e)
@@ -374,7 +373,7 @@ namespace galvivo
                 bitmap = new Bitmap(Properties.Resources.checkboxon);
                 isSaveid = true;
             }
-            pictureSaveId.Image = (Image)bitmap;
+            pictureSaveId.Image = bitmap;
         }
 
         private void pictureAutoLogin_MouseHover(object sender, EventArgs e)
@@ -389,7 +388,7 @@ namespace galvivo
                 bitmap = new Bitmap(Properties.Resources.checkboxover);
             }
             pictureAutoLogin.Image?.Dispose();
-            pictureAutoLogin.Image = (Image)bitmap;
+            pictureAutoLogin.Image = bitmap;
         }
 
         private void pictureAutoLogin_MouseLeave(object sender, EventArgs e)
@@ -404,7 +403,7 @@ namespace galvivo
                 bitmap = new Bitmap(Properties.Resources.checkboxoff);
             }
             pictureAutoLogin.Image?.Dispose();
-            pictureAutoLogin.Image = (Image)bitmap;
+            pictureAutoLogin.Image = bitmap;
         }
 
         private void pictureAutoLogin_MouseDown(object sender, MouseEventArgs e)
@@ -420,22 +419,22 @@ namespace galvivo
                 bitmap = new Bitmap(Properties.Resources.checkboxon);
                 isAutoLogin = true;
             }
-            pictureAutoLogin.Image = (Image)bitmap;
+            pictureAutoLogin.Image = bitmap;
         }
 
         /// <summary>
         /// Runs on the caller's thread. No field is validated, so empty fields go out as "". Both
         /// flags are sent as JSON booleans.
         /// </summary>
-        public void threadSubmit()
+        public void submit()
         {
             JObject json = new JObject();
             json.Add("msgtype", "SSO_OK_BUTTON");
 
             JObject jsso = new JObject();
-            jsso.Add("ecoaddress", text_eCoAddress.Text.ToString());
-            jsso.Add("userid", textId.Text.ToString());
-            jsso.Add("password", textPassword.Text.ToString());
+            jsso.Add("ecoaddress", text_eCoAddress.Text);
+            jsso.Add("userid", textId.Text);
+            jsso.Add("password", textPassword.Text);
             jsso.Add("autologin", isAutoLogin);
             jsso.Add("saveid", isSaveid);
             json.Add("msg", jsso);
@@ -446,7 +445,7 @@ namespace galvivo
 
         private void pbbutton_submit(object sender, EventArgs e)
         {
-            threadSubmit();
+            submit();
         }
 
         private void textId_KeyDown(object sender, KeyEventArgs e)
@@ -472,15 +471,14 @@ namespace galvivo
             textId.Focus();
             if (this.m_strShowMessage == null)
             {
-                Bitmap bitmap = null;
-                bitmap = new Bitmap(Properties.Resources.sso_edit_active);
-                pictureId.Image = (Image)bitmap;
+                Bitmap bitmap = new Bitmap(Properties.Resources.sso_edit_active);
+                pictureId.Image = bitmap;
 
                 bitmap = new Bitmap(Properties.Resources.sso_edit);
-                picturePassword.Image = (Image)bitmap;
+                picturePassword.Image = bitmap;
 
                 bitmap = new Bitmap(Properties.Resources.sso_edit);
-                pictureBox_address.Image = (Image)bitmap;
+                pictureBox_address.Image = bitmap;
             }
         }
 
@@ -489,15 +487,14 @@ namespace galvivo
             textPassword.Focus();
             if (this.m_strShowMessage == null)
             {
-                Bitmap bitmap = null;
-                bitmap = new Bitmap(Properties.Resources.sso_edit);
-                pictureId.Image = (Image)bitmap;
+                Bitmap bitmap = new Bitmap(Properties.Resources.sso_edit);
+                pictureId.Image = bitmap;
 
                 bitmap = new Bitmap(Properties.Resources.sso_edit_active);
-                picturePassword.Image = (Image)bitmap;
+                picturePassword.Image = bitmap;
 
                 bitmap = new Bitmap(Properties.Resources.sso_edit);
-                pictureBox_address.Image = (Image)bitmap;
+                pictureBox_address.Image = bitmap;
             }
         }
 
@@ -506,15 +503,14 @@ namespace galvivo
             text_eCoAddress.Focus();
             if (this.m_strShowMessage == null)
             {
-                Bitmap bitmap = null;
-                bitmap = new Bitmap(Properties.Resources.sso_edit_active);
-                pictureBox_address.Image = (Image)bitmap;
+                Bitmap bitmap = new Bitmap(Properties.Resources.sso_edit_active);
+                pictureBox_address.Image = bitmap;
 
                 bitmap = new Bitmap(Properties.Resources.sso_edit);
-                pictureId.Image = (Image)bitmap;
+                pictureId.Image = bitmap;
 
                 bitmap = new Bitmap(Properties.Resources.sso_edit);
-                picturePassword.Image = (Image)bitmap;
+                picturePassword.Image = bitmap;
             }
         }
         private void textPassword_KeyUp(object sender, KeyEventArgs e)
