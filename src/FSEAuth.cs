@@ -85,7 +85,6 @@ namespace galvivo
             JToken msgtype = recvMessage["msgtype"];
             if (msgtype.ToString() == "SSO_INIT_SETTING") //init
             {
-                JToken msg = recvMessage["msg"];
                 SetResource(recvMessage["resource"]);
             }
             else if (msgtype.ToString() == "SSO_SHOW_ERRMSG") //show email wrong
@@ -140,7 +139,7 @@ namespace galvivo
         /// </summary>
         public void CppSendMesage(string strMsg)
         {
-            if (m_pMessageCallBack == (IntPtr)0)
+            if (m_pMessageCallBack == IntPtr.Zero)
             {
                 return;
             }
@@ -283,7 +282,7 @@ namespace galvivo
             requestMessage.Add("msgtype", "SSO_OK_BUTTON");
 
             JObject jsonDataObject = new JObject();
-            jsonDataObject.Add("email", textEmail.Text.ToString());
+            jsonDataObject.Add("email", textEmail.Text);
             requestMessage.Add("msg", jsonDataObject);
           
             CppSendMesage(requestMessage.ToString());

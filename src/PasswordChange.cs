@@ -13,7 +13,7 @@ namespace galvivo
         Point clickdownPoint;
 
         public string m_strShowMessage = null;
-        public IntPtr m_pMessageCallBack = (IntPtr)0;
+        public IntPtr m_pMessageCallBack = IntPtr.Zero;
         public string m_strKey = null;
         public string m_strTitle = null;
         public int m_nWidth = 0;
@@ -62,13 +62,13 @@ namespace galvivo
             lbTitle.Text = this.m_strTitle;
             this.Text = this.m_strTitle;
 
-            JObject result = new JObject();
-            result.Add("msgtype", "SSO_INIT_SETTING");
-            result.Add("msg", null);
+            JObject requestMessage = new JObject();
+            requestMessage.Add("msgtype", "SSO_INIT_SETTING");
+            requestMessage.Add("msg", null);
 
             // Asks the host for the localized strings. The host answers with an SSO_INIT_SETTING
             // message carrying "resource", which CppRecvMessage hands to SetResource.
-            CppSendMesage(result.ToString());
+            CppSendMesage(requestMessage.ToString());
         }
 
         public void SetResource(JToken resource)
@@ -101,20 +101,19 @@ namespace galvivo
         {
             // The input must be a JSON object with a "msgtype" field. Parse throws on malformed
             // text.
-            JObject result = JObject.Parse(strMsg);
-            JToken token = result["msgtype"];
+            JObject recvMessage = JObject.Parse(strMsg);
+            JToken msgtype = recvMessage["msgtype"];
 
-            if (token.ToString() == "SSO_INIT_SETTING")
+            if (msgtype.ToString() == "SSO_INIT_SETTING")
             {
-                JToken temp = result["resource"];
-                SetResource(temp);
+                SetResource(recvMessage["resource"]);
             }
-            else if (token.ToString() == "SSO_SHOW_ERRMSG") {
-                JToken tempMsg = result["msg"];
-                JToken tempMsgType = tempMsg["showmessage"];
+            else if (msgtype.ToString() == "SSO_SHOW_ERRMSG") {
+                JToken msg = recvMessage["msg"];
+                JToken showmessage = msg["showmessage"];
                 // Once this is non-null, entering any of the three boxes no longer resets the
                 // frames, so the red error frames set below stay visible.
-                m_strShowMessage = (string)tempMsgType;
+                m_strShowMessage = (string)showmessage;
                 label_ChangePassword_Error.Text = m_strShowMessage;
                 label_ChangePassword_Error.Show();
 
@@ -125,14 +124,14 @@ namespace galvivo
                 this.Size = new Size(460, 416);
 
                 // Each box gets its own Bitmap copy of the error frame.
-                Bitmap OK_b = new Bitmap(global::galvivo.Properties.Resources.changepassword_edit_err);
-                pictureBox_Cur_Password.Image = OK_b;
+                Bitmap bitmap = new Bitmap(global::galvivo.Properties.Resources.changepassword_edit_err);
+                pictureBox_Cur_Password.Image = bitmap;
 
-                OK_b = new Bitmap(global::galvivo.Properties.Resources.changepassword_edit_err);
-                pictureBox_New_Password.Image = OK_b;
+                bitmap = new Bitmap(global::galvivo.Properties.Resources.changepassword_edit_err);
+                pictureBox_New_Password.Image = bitmap;
 
-                OK_b = new Bitmap(global::galvivo.Properties.Resources.changepassword_edit_err);
-                pictureBox_NewC_Password.Image = OK_b;
+                bitmap = new Bitmap(global::galvivo.Properties.Resources.changepassword_edit_err);
+                pictureBox_NewC_Password.Image = bitmap;
 
                 this.Invalidate();
 
@@ -143,7 +142,7 @@ namespace galvivo
         public void CppSendMesage(string strMsg)
         {
             // Until Init has stored a callback, every outgoing message is silently dropped.
-            if (m_pMessageCallBack == (IntPtr)0)
+            if (m_pMessageCallBack == IntPtr.Zero)
             {
                 return;
             }
@@ -183,29 +182,29 @@ namespace galvivo
 
         private void pictureBox_ChangePassword_Cancel_MouseHover(object sender, EventArgs e)
         {
-            Bitmap ok_b = new Bitmap(global::galvivo.Properties.Resources._74_40_btn_gray_over);
-            pictureBox_ChangePassword_Cancel.Image = ok_b;
+            Bitmap bitmap = new Bitmap(global::galvivo.Properties.Resources._74_40_btn_gray_over);
+            pictureBox_ChangePassword_Cancel.Image = bitmap;
             label_ChangePassword_Cancel.BackColor = Color.FromArgb(209, 214, 219);
         }
 
         private void pictureBox_ChangePassword_OK_MouseHover(object sender, EventArgs e)
         {
-            Bitmap ok_b = new Bitmap(global::galvivo.Properties.Resources._74_40_blue_over);
-            pictureBox_ChangePassword_OK.Image = ok_b;
+            Bitmap bitmap = new Bitmap(global::galvivo.Properties.Resources._74_40_blue_over);
+            pictureBox_ChangePassword_OK.Image = bitmap;
             label_ChangePassword_OK.BackColor = Color.FromArgb(27, 100, 218);
         }
 
         private void pictureBox_ChangePassword_Cancel_MouseLeave(object sender, EventArgs e)
         {
-            Bitmap ok_b = new Bitmap(global::galvivo.Properties.Resources._74_40_btn_gray);
-            pictureBox_ChangePassword_Cancel.Image = ok_b;
+            Bitmap bitmap = new Bitmap(global::galvivo.Properties.Resources._74_40_btn_gray);
+            pictureBox_ChangePassword_Cancel.Image = bitmap;
             label_ChangePassword_Cancel.BackColor = Color.FromArgb(235, 239, 242);
         }
 
         private void pictureBox_ChangePassword_OK_MouseLeave(object sender, EventArgs e)
         {
-            Bitmap ok_b = new Bitmap(global::galvivo.Properties.Resources._74_40_blue);
-            pictureBox_ChangePassword_OK.Image = ok_b;
+            Bitmap bitmap = new Bitmap(global::galvivo.Properties.Resources._74_40_blue);
+            pictureBox_ChangePassword_OK.Image = bitmap;
             label_ChangePassword_OK.BackColor = Color.FromArgb(49,130,246);
         }
 
@@ -215,15 +214,15 @@ namespace galvivo
         /// </summary>
         private void PasswordChange_Click(object sender, EventArgs e)
         {
-            JObject result = new JObject();
-            result.Add("msgtype", "SSO_CHANGE_PASSWORD_OK_BUTTON");
-            JObject result2 = new JObject();
-            result2.Add("curpassword", this.text_CurPassword.Text.ToString());
-            result2.Add("newpassword", this.text_NewPassword.Text.ToString());
-            result2.Add("newcpassword", this.text_NewCPassword.Text.ToString());
-            result.Add("msg", result2);
+            JObject requestMessage = new JObject();
+            requestMessage.Add("msgtype", "SSO_CHANGE_PASSWORD_OK_BUTTON");
+            JObject jsonDataObject = new JObject();
+            jsonDataObject.Add("curpassword", this.text_CurPassword.Text);
+            jsonDataObject.Add("newpassword", this.text_NewPassword.Text);
+            jsonDataObject.Add("newcpassword", this.text_NewCPassword.Text);
+            requestMessage.Add("msg", jsonDataObject);
 
-            CppSendMesage(result.ToString());
+            CppSendMesage(requestMessage.ToString());
         }
 
         private void pbTitleBar_MouseDown(object sender, MouseEventArgs e)
@@ -267,26 +266,26 @@ namespace galvivo
 
         private void pbTitleClose_MouseHover(object sender, EventArgs e)
         {
-            Bitmap ok_b = new Bitmap(global::galvivo.Properties.Resources.close_over);
-            pbTitleClose.Image = ok_b;
+            Bitmap bitmap = new Bitmap(global::galvivo.Properties.Resources.close_over);
+            pbTitleClose.Image = bitmap;
         }
 
         private void pbTitleClose_MouseLeave(object sender, EventArgs e)
         {
-            Bitmap ok_b = new Bitmap(global::galvivo.Properties.Resources.close);
-            pbTitleClose.Image = ok_b;
+            Bitmap bitmap = new Bitmap(global::galvivo.Properties.Resources.close);
+            pbTitleClose.Image = bitmap;
         }
 
         private void pbTitleMinimize_MouseHover(object sender, EventArgs e)
         {
-            Bitmap ok_b = new Bitmap(global::galvivo.Properties.Resources.minimize_over);
-            pbTitleMinimize.Image = ok_b;
+            Bitmap bitmap = new Bitmap(global::galvivo.Properties.Resources.minimize_over);
+            pbTitleMinimize.Image = bitmap;
         }
 
         private void pbTitleMinimize_MouseLeave(object sender, EventArgs e)
         {
-            Bitmap ok_b = new Bitmap(global::galvivo.Properties.Resources.minimize);
-            pbTitleMinimize.Image = ok_b;
+            Bitmap bitmap = new Bitmap(global::galvivo.Properties.Resources.minimize);
+            pbTitleMinimize.Image = bitmap;
         }
 
         private void WinFormUI_Paint(object sender, PaintEventArgs e)
@@ -313,15 +312,15 @@ namespace galvivo
         /// </summary>
         private void pictureBox_ChangePassword_Click(object sender, EventArgs e)
         {
-            JObject result = new JObject();
-            result.Add("msgtype", "SSO_OK_BUTTON");
-            JObject result2 = new JObject();
-            result2.Add("curpassword", this.text_CurPassword.Text.ToString());
-            result2.Add("newpassword", this.text_NewPassword.Text.ToString());
-            result2.Add("newpassword_c", this.text_NewCPassword.Text.ToString());
-            result.Add("msg", result2);
+            JObject requestMessage = new JObject();
+            requestMessage.Add("msgtype", "SSO_OK_BUTTON");
+            JObject jsonDataObject = new JObject();
+            jsonDataObject.Add("curpassword", this.text_CurPassword.Text);
+            jsonDataObject.Add("newpassword", this.text_NewPassword.Text);
+            jsonDataObject.Add("newpassword_c", this.text_NewCPassword.Text);
+            requestMessage.Add("msg", jsonDataObject);
 
-            CppSendMesage(result.ToString());
+            CppSendMesage(requestMessage.ToString());
         }
 
 
@@ -386,9 +385,7 @@ namespace galvivo
             // With no host error pending, the entered box gets the highlighted frame and the other
             // two get the normal frame.
             if (this.m_strShowMessage == null) {
-                Bitmap Cur_b = null;
-
-                Cur_b = new Bitmap(global::galvivo.Properties.Resources.changepassword_edit_over);
+                Bitmap Cur_b = new Bitmap(global::galvivo.Properties.Resources.changepassword_edit_over);
                 pictureBox_Cur_Password.Image = Cur_b;
                 Cur_b = new Bitmap(global::galvivo.Properties.Resources.changepassword_edit);
                 pictureBox_New_Password.Image = Cur_b;
@@ -403,8 +400,7 @@ namespace galvivo
 
             if (this.m_strShowMessage == null)
             {
-                Bitmap New_b = null;
-                New_b = new Bitmap(global::galvivo.Properties.Resources.changepassword_edit);
+                Bitmap New_b = new Bitmap(global::galvivo.Properties.Resources.changepassword_edit);
                 pictureBox_Cur_Password.Image = New_b;
                 New_b = new Bitmap(global::galvivo.Properties.Resources.changepassword_edit_over);
                 pictureBox_New_Password.Image = New_b;
@@ -418,8 +414,7 @@ namespace galvivo
 
             if (this.m_strShowMessage == null)
             {
-                Bitmap NewC_b = null;
-                NewC_b = new Bitmap(global::galvivo.Properties.Resources.changepassword_edit);
+                Bitmap NewC_b = new Bitmap(global::galvivo.Properties.Resources.changepassword_edit);
                 pictureBox_Cur_Password.Image = NewC_b;
                 NewC_b = new Bitmap(global::galvivo.Properties.Resources.changepassword_edit);
                 pictureBox_New_Password.Image = NewC_b;

@@ -82,10 +82,10 @@ namespace galvivo
 
             // Must run after m_strKey and m_pMessageCallBack are set, because CppSendMesage reads
             // both. If the callback pointer is zero, nothing is sent.
-            JObject jRecv = new JObject();
-            jRecv.Add("msgtype", "SSO_INIT_SETTING");
-            jRecv.Add("msg", null);     //null
-            this.CppSendMesage(jRecv.ToString());
+            JObject jSend = new JObject();
+            jSend.Add("msgtype", "SSO_INIT_SETTING");
+            jSend.Add("msg", null);     //null
+            this.CppSendMesage(jSend.ToString());
         }
 
         #region 言語の切り替え
@@ -116,11 +116,11 @@ namespace galvivo
             {
                 //タイトル受信
                 JToken jMsg = jRecv["msg"];
-                JToken jTile = jMsg["title"];
+                JToken jTitle = jMsg["title"];
                 // Texts are applied before the title check, so they update even when no title
                 // arrives.
                 SetResource(jRecv["resource"]);
-                string strTitle = (string)jTile;
+                string strTitle = (string)jTitle;
                 // A null or empty title keeps the title set in Init.
                 if (strTitle != null && strTitle.Length > 0)
                 {
