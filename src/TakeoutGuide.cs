@@ -60,12 +60,12 @@ namespace galvivo {
             this.Text = m_strTitle;
             m_pMessageCallBack = stInit.pCallBackMethod;
             Size = new Size(ClientRectangle.Width, ClientRectangle.Height);
-            JObject SSO_msg = new JObject();
-            SSO_msg.Add("msgtype", "SSO_INIT_TAKEOUTGUIDE");
-            SSO_msg.Add("msg", null);
+            JObject requestMessage = new JObject();
+            requestMessage.Add("msgtype", "SSO_INIT_TAKEOUTGUIDE");
+            requestMessage.Add("msg", null);
             // This is sent last so that the key and callback pointer it depends on are already
             // set.
-            CppSendMesage(SSO_msg.ToString());
+            CppSendMesage(requestMessage.ToString());
         }
 
         /// <summary>

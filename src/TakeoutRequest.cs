@@ -57,26 +57,26 @@ namespace galvivo
         protected override bool ShowWithoutActivation => true;
         public void Init(IntPtr Ptr)
         {
-            var strBuffer = new _STPARAM_INIT();
-            Marshal.PtrToStructure(Ptr, strBuffer);
+            var stInit = new _STPARAM_INIT();
+            Marshal.PtrToStructure(Ptr, stInit);
 
             borderLine = Color.FromArgb(0x70, 0x70, 0x70);
 
-            this.m_strKey = strBuffer.strKey;
-            this.m_strTitle = strBuffer.strTitle;
+            this.m_strKey = stInit.strKey;
+            this.m_strTitle = stInit.strTitle;
             this.Text = this.m_strTitle;
             lbTitle.Text = this.m_strTitle;
             // This has to be set before the SSO_INIT_SETTING send below, or that send is dropped.
-            m_pMessageCallBack = strBuffer.pCallBackMethod;
+            m_pMessageCallBack = stInit.pCallBackMethod;
             // The form has no border, so its outer size equals the 580x584 client area.
             this.Size = new Size(this.ClientRectangle.Width, this.ClientRectangle.Height);
 
-            JObject obj = new JObject();
-            obj.Add("msgtype", "SSO_INIT_SETTING");
-            obj.Add("msg", null);
+            JObject requestMessage = new JObject();
+            requestMessage.Add("msgtype", "SSO_INIT_SETTING");
+            requestMessage.Add("msg", null);
             // CppRecvMessage handles an incoming message with this same msgtype by loading the
             // label texts and, when user data is present, locking the credential fields.
-            CppSendMesage(obj.ToString());
+            CppSendMesage(requestMessage.ToString());
 
             // m_dtCur keeps the time of day, while the start is cut to midnight. For example, day
             // D at 14:20 gives a start of D 00:00 and an end of D+30 00:00.
@@ -149,9 +149,7 @@ namespace galvivo
                     label_id.BringToFront();
                     label_pw.BringToFront();
 
-                    Bitmap newImg = null;
-
-                    newImg = new Bitmap(Properties.Resources.PC_takeout_edit_disable);
+                    Bitmap newImg = new Bitmap(Properties.Resources.PC_takeout_edit_disable);
                     pictureBox_editID.Image = newImg;
                     newImg = new Bitmap(Properties.Resources.PC_takeout_edit_disable);
                     pictureBox_editPw.Image = newImg;
@@ -163,13 +161,11 @@ namespace galvivo
                 JToken msg = jsonObject["msg"];
                 // Both edit frames switch to the error image. Nothing in this class switches them
                 // back.
-                JToken msgtype2 = msg["showmessage"];
+                JToken showmessage = msg["showmessage"];
 
-                labelError.Text = (string)msgtype2;
+                labelError.Text = (string)showmessage;
 
-                Bitmap newImg = null;
-
-                newImg = new Bitmap(Properties.Resources.PC_takeout_edit_err);
+                Bitmap newImg = new Bitmap(Properties.Resources.PC_takeout_edit_err);
                 pictureBox_editID.Image = newImg;
                 newImg = new Bitmap(Properties.Resources.PC_takeout_edit_err);
                 pictureBox_editPw.Image = newImg;
@@ -194,24 +190,24 @@ namespace galvivo
                 return;
             }
 
-            IntPtr ptr1 = IntPtr.Zero;
-            IntPtr ptr2 = IntPtr.Zero;
+            IntPtr pMsg = IntPtr.Zero;
+            IntPtr pKey = IntPtr.Zero;
             try
             {
-                ptr1 = Marshal.StringToHGlobalUni(strMsg);
-                ptr2 = Marshal.StringToHGlobalUni(m_strKey);
+                pMsg = Marshal.StringToHGlobalUni(strMsg);
+                pKey = Marshal.StringToHGlobalUni(m_strKey);
 
-                fnCallBack(ptr2, ptr1);
+                fnCallBack(pKey, pMsg);
             }
             finally
             {
-                if (ptr1 != IntPtr.Zero)
+                if (pMsg != IntPtr.Zero)
                 {
-                    Marshal.FreeHGlobal(ptr1);
+                    Marshal.FreeHGlobal(pMsg);
                 }
-                if (ptr2 != IntPtr.Zero)
+                if (pKey != IntPtr.Zero)
                 {
-                    Marshal.FreeHGlobal(ptr2);
+                    Marshal.FreeHGlobal(pKey);
                 }
             }
         }
@@ -391,9 +387,7 @@ namespace galvivo
         {
             // The cast relies on caldate raising this event with DateRangeEventArgs. Start holds
             // the picked day.
-            var temp = (DateRangeEventArgs)e;
-
-            DateTime pDate = temp.Start;
+            DateTime pDate = ((DateRangeEventArgs)e).Start;
 
             // The end check comes first, so a pick past the end snaps to the end even when it is
             // also before now. Otherwise picks up to now snap to m_dtCur, which carries the time
@@ -415,8 +409,7 @@ namespace galvivo
         }
         private void monthCalendar_EndDate_DateChange(object sender, EventArgs e)
         {
-            var temp = (DateRangeEventArgs)e;
-            DateTime pDate = temp.Start;
+            DateTime pDate = ((DateRangeEventArgs)e).Start;
 
             // This keeps the end from ever falling before the start. A pick on or before the start
             // collapses the range to one day.
@@ -438,21 +431,21 @@ namespace galvivo
             // dialog stays open after sending.
             if (!checkAllInfo()) return;
 
-            JObject obj = new JObject();
-            obj.Add("msgtype", "SSO_OK_BUTTON");
+            JObject requestMessage = new JObject();
+            requestMessage.Add("msgtype", "SSO_OK_BUTTON");
 
-            JObject obj_msg = new JObject();
+            JObject jsonDataObject = new JObject();
             // The host receives this window's handle as a number.
-            obj_msg.Add("dlghandle", (int)this.Handle);
-            obj_msg.Add("userid", textId.Text.ToString());
-            obj_msg.Add("password", textPw.Text.ToString());
-            obj_msg.Add("start", labelStart.Text.ToString());
-            obj_msg.Add("end", labelEnd.Text.ToString());
-            obj_msg.Add("text", textBox_Text.Text.ToString());
+            jsonDataObject.Add("dlghandle", (int)this.Handle);
+            jsonDataObject.Add("userid", textId.Text);
+            jsonDataObject.Add("password", textPw.Text);
+            jsonDataObject.Add("start", labelStart.Text);
+            jsonDataObject.Add("end", labelEnd.Text);
+            jsonDataObject.Add("text", textBox_Text.Text);
 
-            obj.Add("msg", obj_msg);
+            requestMessage.Add("msg", jsonDataObject);
 
-            CppSendMesage(obj.ToString());
+            CppSendMesage(requestMessage.ToString());
         }
 
         private void buttonCancel_Click(object sender, EventArgs e)

@@ -20,7 +20,7 @@ namespace galvivo
         /// While this is IntPtr.Zero, CppSendMesage drops every outgoing message without reporting
         /// it.
         /// </summary>
-        public IntPtr m_pMessageCallBack = new IntPtr();
+        public IntPtr m_pMessageCallBack = IntPtr.Zero;
         public string m_strKey;
         private Color borderLine;
         public string m_strUrlPath;
@@ -144,16 +144,16 @@ namespace galvivo
         public void CppRecvMessage(string strMsg)
         {
             JObject jMessage = JObject.Parse(strMsg);
-            JToken p = jMessage["msgtype"];
+            JToken msgtype = jMessage["msgtype"];
 
             // ToString on a string JValue gives the raw text without quotes, so these plain
             // comparisons match.
-            if (p.ToString() == "SSO_INIT_SETTING")
+            if (msgtype.ToString() == "SSO_INIT_SETTING")
             {
                 JToken jsonResource = jMessage["resource"];
                 SetResource(jsonResource);
             }
-            else if (p.ToString() == "TAKEOUT_RES_FILE_CHECKOK")
+            else if (msgtype.ToString() == "TAKEOUT_RES_FILE_CHECKOK")
             {
                 JToken jMsg = jMessage["msg"];
                 JToken filepath = jMsg["filepath"];
@@ -210,7 +210,7 @@ namespace galvivo
                 // this state.
                 m_pictureBox_FileSearch_Popup = false;
             }
-            else if (p.ToString() == "SSO_SHOW_ERRMSG")
+            else if (msgtype.ToString() == "SSO_SHOW_ERRMSG")
             {
                 // Moves the file area back to its designer position at y 118 to match the 580x306
                 // size set below.
@@ -266,21 +266,21 @@ namespace galvivo
                 return;
             }
 
-            IntPtr ptrObj = IntPtr.Zero;
+            IntPtr ptrMsg = IntPtr.Zero;
             IntPtr ptrKey = IntPtr.Zero;
 
             try
             {
-                ptrObj = Marshal.StringToHGlobalUni(strMsg);
+                ptrMsg = Marshal.StringToHGlobalUni(strMsg);
                 ptrKey = Marshal.StringToHGlobalUni(m_strKey);
 
-                pfn(ptrKey, ptrObj);
+                pfn(ptrKey, ptrMsg);
             }
             finally
             {
-                if (ptrObj != IntPtr.Zero)
+                if (ptrMsg != IntPtr.Zero)
                 {
-                    Marshal.FreeHGlobal(ptrObj);
+                    Marshal.FreeHGlobal(ptrMsg);
                 }
                 if (ptrKey != IntPtr.Zero)
                 {
@@ -398,9 +398,9 @@ namespace galvivo
 
         private void lableGuide_Click(object sender, EventArgs e)
         {
-            TakeoutGuide tp = new TakeoutGuide();
-            tp.ShowDialog();
-            tp.Dispose();
+            TakeoutGuide guide = new TakeoutGuide();
+            guide.ShowDialog();
+            guide.Dispose();
         }
 
         private void pbbuttonOk_MouseHover(object sender, EventArgs e)
