@@ -62,9 +62,9 @@ namespace galvivo
         {
             get
             {
-                CreateParams createPa = base.CreateParams;
-                createPa.ExStyle |= WS_EX_TOPMOST;
-                return createPa;
+                CreateParams createParams = base.CreateParams;
+                createParams.ExStyle |= WS_EX_TOPMOST;
+                return createParams;
             }
         }
         /// <summary>
@@ -214,13 +214,13 @@ namespace galvivo
                 JToken jNotClickUserIcon = jMsg["not_click_user_icon"];
                 if (jNotClickUserIcon != null)
                 {
-                    this.m_bNot_click_user_icon = (Boolean)jNotClickUserIcon;
+                    this.m_bNot_click_user_icon = (bool)jNotClickUserIcon;
                 }
 
                 // When msg has values, isapproval must be present. A null token cannot be cast to
                 // Boolean. False hides the approval tab and skips everything after it.
                 JToken jIsApproval = jMsg["isapproval"];
-                bool bIsApproval = (Boolean)(jIsApproval);
+                bool bIsApproval = (bool)jIsApproval;
                 if (!bIsApproval)
                 {
                     pictureBox_approval.Hide();
@@ -233,7 +233,7 @@ namespace galvivo
                 JToken jcommonPolicy = jMsg["commonPolicy"];
                 if (jcommonPolicy != null)
                 {
-                    bool commonPolicy = (Boolean)(jcommonPolicy);
+                    bool commonPolicy = (bool)jcommonPolicy;
                     if (commonPolicy)
                     {
                         pictureBox_approval.Location = this.pictureBox_policy.Location;
@@ -376,20 +376,20 @@ namespace galvivo
             PFNMESSAGECALLBACK pCallBackMethod = (PFNMESSAGECALLBACK)Marshal.GetDelegateForFunctionPointer(m_pMessageCallBack, typeof(PFNMESSAGECALLBACK));
             if (pCallBackMethod != null)
             {
-                IntPtr ptr = IntPtr.Zero;
-                IntPtr form = IntPtr.Zero;
+                IntPtr pMsg = IntPtr.Zero;
+                IntPtr pKey = IntPtr.Zero;
                 try
                 {
-                    ptr = Marshal.StringToHGlobalUni(strMsg);
-                    form = Marshal.StringToHGlobalUni(m_strKey);
-                    pCallBackMethod(form, ptr);
+                    pMsg = Marshal.StringToHGlobalUni(strMsg);
+                    pKey = Marshal.StringToHGlobalUni(m_strKey);
+                    pCallBackMethod(pKey, pMsg);
                 }
                 finally
                 {
-                    if (ptr != IntPtr.Zero)
-                        Marshal.FreeHGlobal(ptr);
-                    if (form != IntPtr.Zero)
-                        Marshal.FreeHGlobal(form);
+                    if (pMsg != IntPtr.Zero)
+                        Marshal.FreeHGlobal(pMsg);
+                    if (pKey != IntPtr.Zero)
+                        Marshal.FreeHGlobal(pKey);
                 }
             }
         }
@@ -412,7 +412,7 @@ namespace galvivo
             {
                 // The form moves by how far the cursor has moved from the press point. A press at
                 // (10, 5) followed by a move to (15, 7) shifts the form by (5, 2).
-                base.Location = new Point(base.Location.X + e.X - clickdownPoint.X, base.Location.Y + e.Y - clickdownPoint.Y);
+                Location = new Point(Location.X + e.X - clickdownPoint.X, Location.Y + e.Y - clickdownPoint.Y);
             }
         }
         private void pbTitleClose_Click(object sender, EventArgs e)
@@ -484,8 +484,7 @@ namespace galvivo
         /// </summary>
         private void pictureBox_approval_Click(object sender, EventArgs e)
         {
-            Bitmap image = null;
-            image = new Bitmap(Properties.Resources.SSOSetting_approval_active);
+            Bitmap image = new Bitmap(Properties.Resources.SSOSetting_approval_active);
             pictureBox_approval.Image = image;
             image = new Bitmap(Properties.Resources.SSOSetting_policy_deactive);
             pictureBox_policy.Image = image;
@@ -504,8 +503,7 @@ namespace galvivo
         }
         private void pictureBox_policy_Click(object sender, EventArgs e)
         {
-            Bitmap image = null;
-            image = new Bitmap(Properties.Resources.SSOSetting_policy_active);
+            Bitmap image = new Bitmap(Properties.Resources.SSOSetting_policy_active);
             pictureBox_policy.Image = image;
             image = new Bitmap(Properties.Resources.SSOSetting_approval_deactive);
             pictureBox_approval.Image = image;

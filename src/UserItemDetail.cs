@@ -97,8 +97,7 @@ namespace galvivo
         /// </summary>
         private void pictureBox_ChangePassword_Hover(object sender, EventArgs e)
         {
-            Bitmap map = null;
-            map = new Bitmap(Properties.Resources.UserItemSelect);
+            Bitmap map = new Bitmap(Properties.Resources.UserItemSelect);
             pictureBox_ChangePassword.Image?.Dispose();
             pictureBox_ChangePassword.Image = map;
             label_ChangePassword.BackColor = Color.FromArgb(235, 239, 242);
@@ -110,16 +109,14 @@ namespace galvivo
         /// </summary>
         private void pictureBox_ChangePassword_Leave(object sender, EventArgs e)
         {
-            Bitmap map = null;
             pictureBox_ChangePassword.Image?.Dispose();
-            pictureBox_ChangePassword.Image = map;
+            pictureBox_ChangePassword.Image = null;
             label_ChangePassword.BackColor = Color.FromArgb(255, 255, 255);
         }
 
         private void pictureBox_Env_Hover(object sender, EventArgs e)
         {
-            Bitmap map = null;
-            map = new Bitmap(Properties.Resources.UserItemSelect);
+            Bitmap map = new Bitmap(Properties.Resources.UserItemSelect);
             pictureBox_Env.Image?.Dispose();
             pictureBox_Env.Image = map;
             label_Env.BackColor = Color.FromArgb(235, 239, 242);
@@ -127,26 +124,23 @@ namespace galvivo
 
         private void pictureBox_Env_Leave(object sender, EventArgs e)
         {
-            Bitmap map = null;
             pictureBox_Env.Image?.Dispose();
-            pictureBox_Env.Image = map;
+            pictureBox_Env.Image = null;
             label_Env.BackColor = Color.FromArgb(255, 255, 255);
         }
 
         private void pictureBox_Logout_Leave(object sender, EventArgs e)
         {
-            Bitmap map = null;
             pictureBox_Logout.Image?.Dispose();
-            pictureBox_Logout.Image = map;
+            pictureBox_Logout.Image = null;
             label_Logout.BackColor = Color.FromArgb(255, 255, 255);
         }
 
         private void pictureBox_Logout_Hover(object sender, EventArgs e)
         {
-            Bitmap map = null;
             // Logout has its own highlight image and a pink background, matching the red text set
             // in the designer.
-            map = new Bitmap(Properties.Resources.UserItemSelect_logout);
+            Bitmap map = new Bitmap(Properties.Resources.UserItemSelect_logout);
             pictureBox_Logout.Image?.Dispose();
             pictureBox_Logout.Image = map;
             label_Logout.BackColor = Color.FromArgb(255, 227, 231);

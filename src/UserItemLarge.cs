@@ -66,8 +66,7 @@ namespace galvivo
             // The UTF-16 code of the first character, mod 10, picks the color index 0-9, e.g. 'A'
             // is 65, giving 5. A char code is never negative, so the index always stays in range.
             // An empty name throws here.
-            int num = headerCode % 10;//取个位，与10取余
-            m_nOuterRoundColorIndex = num;
+            m_nOuterRoundColorIndex = headerCode % 10;//取个位，与10取余
             //更新员工头像
             Bitmap bitmap = null;
             // This picks the background that matches the font color, since both come from the same
