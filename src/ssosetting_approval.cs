@@ -54,32 +54,33 @@ namespace galvivo
         }
         private void ssosetting_approval_item_click(object sender, EventArgs e)
         {
+            ssosetting_approval_item selItem = (ssosetting_approval_item)sender;
             Bitmap bitmap;
-            if (((ssosetting_approval_item)sender).m_bCheck == true)
+            if (selItem.m_bCheck == true)
             {
-                ((ssosetting_approval_item)sender).m_bCheck = false;
-                bitmap = null; bitmap = new Bitmap(Properties.Resources.approval_list_check_off);
-                ((ssosetting_approval_item)sender).GetCheck().Image?.Dispose();
-                ((ssosetting_approval_item)sender).GetCheck().Image = bitmap;
+                selItem.m_bCheck = false;
+                bitmap = new Bitmap(Properties.Resources.approval_list_check_off);
+                selItem.GetCheck().Image?.Dispose();
+                selItem.GetCheck().Image = bitmap;
                 bitmap = new Bitmap(Properties.Resources.approval_item);
-                ((ssosetting_approval_item)sender).GetBody().Image?.Dispose();
-                ((ssosetting_approval_item)sender).GetBody().Image = bitmap;
-                ((ssosetting_approval_item)sender).GetTime().BackColor = Color.FromArgb(255, 255, 255);
-                ((ssosetting_approval_item)sender).GetMsg().BackColor = Color.FromArgb(255, 255, 255);
-                ((ssosetting_approval_item)sender).GetDeleteIcon().Show();
+                selItem.GetBody().Image?.Dispose();
+                selItem.GetBody().Image = bitmap;
+                selItem.GetTime().BackColor = Color.FromArgb(255, 255, 255);
+                selItem.GetMsg().BackColor = Color.FromArgb(255, 255, 255);
+                selItem.GetDeleteIcon().Show();
             }
             else
             {
-                ((ssosetting_approval_item)sender).m_bCheck = true;
-                bitmap = null; bitmap = new Bitmap(Properties.Resources.approval_list_check_on);
-                ((ssosetting_approval_item)sender).GetCheck().Image?.Dispose();
-                ((ssosetting_approval_item)sender).GetCheck().Image = bitmap;
+                selItem.m_bCheck = true;
+                bitmap = new Bitmap(Properties.Resources.approval_list_check_on);
+                selItem.GetCheck().Image?.Dispose();
+                selItem.GetCheck().Image = bitmap;
                 bitmap = new Bitmap(Properties.Resources.approval_item_select);
-                ((ssosetting_approval_item)sender).GetBody().Image?.Dispose();
-                ((ssosetting_approval_item)sender).GetBody().Image = bitmap;
-                ((ssosetting_approval_item)sender).GetTime().BackColor = Color.FromArgb(232, 243, 255);
-                ((ssosetting_approval_item)sender).GetMsg().BackColor = Color.FromArgb(232, 243, 255);
-                ((ssosetting_approval_item)sender).GetDeleteIcon().Hide();
+                selItem.GetBody().Image?.Dispose();
+                selItem.GetBody().Image = bitmap;
+                selItem.GetTime().BackColor = Color.FromArgb(232, 243, 255);
+                selItem.GetMsg().BackColor = Color.FromArgb(232, 243, 255);
+                selItem.GetDeleteIcon().Hide();
 
             }
             // The header state is rebuilt from every row after each toggle. Any unchecked row
@@ -95,12 +96,11 @@ namespace galvivo
                 if (control.Name == "ssosetting_approval_item")
                 {
                     ssosetting_approval_item item = (ssosetting_approval_item)control;
-                    if (((ssosetting_approval_item)control).m_bCheck == false)
+                    if (item.m_bCheck == false)
                     {
-                        Bitmap aa;
-                        aa = null; aa = new Bitmap(Properties.Resources.approval_column_check_off);
+                        bitmap = new Bitmap(Properties.Resources.approval_column_check_off);
                         pictureBox_AllCheck.Image?.Dispose();
-                        pictureBox_AllCheck.Image = aa;
+                        pictureBox_AllCheck.Image = bitmap;
                         m_bAllCheck = false;
                     }
                     else
@@ -125,10 +125,10 @@ namespace galvivo
                 // image on.
                 if (bDeleteCheck == true)
                 {
-                    Bitmap bb = null; bb = new Bitmap(Properties.Resources.approval_column_check_on);
+                    bitmap = new Bitmap(Properties.Resources.approval_column_check_on);
                     pictureBox_AllCheck.Show();
                     pictureBox_AllCheck.Image?.Dispose();
-                    pictureBox_AllCheck.Image = bb;
+                    pictureBox_AllCheck.Image = bitmap;
                 }
             }
 
@@ -205,7 +205,7 @@ namespace galvivo
                 string strBody = m_ApprovalArray[i]["body"].ToString();
                 string strTime = m_ApprovalArray[i]["time"].ToString();
                 string strGuid = m_ApprovalArray[i]["guid"].ToString();
-                ssosetting_approval_item item = null; item = new ssosetting_approval_item();
+                ssosetting_approval_item item = new ssosetting_approval_item();
                 // Rows stack 52 px apart from y 74, so row 3 sits at 74 + 3 * 52 = 230.
                 item.Location = new Point(28, 74 + i * 52);
                 item.Link_ssosetting_approval_item_over += this.ssosetting_approval_item_over;
@@ -214,7 +214,7 @@ namespace galvivo
                 item.Link_ssosetting_approval_item_delete += this.ssosetting_approval_item_delete;
                 panel_border.Controls.Add(item);
                 item.Show();
-                Bitmap bitmap = null; bitmap = new Bitmap(Properties.Resources.approval_list_check_off);
+                Bitmap bitmap = new Bitmap(Properties.Resources.approval_list_check_off);
                 item.GetCheck().Image = bitmap;
                 item.GetCheck().Hide();
                 item.m_bCheck = false;
@@ -274,7 +274,7 @@ namespace galvivo
             // Thumb length is the visible share of the track: height² / content height. With 586
             // visible and 1172 of content, 586 * 586 / 1172 = 293 px. Multiplying first keeps the
             // integer division from rounding to zero.
-            m_nScrollBarHeight = (int)(model_Height) * (int)(model_Height) / dis_height;
+            m_nScrollBarHeight = model_Height * model_Height / dis_height;
         }
 
         private void pictureBox_column_over(object sender, MouseEventArgs e)
@@ -343,8 +343,7 @@ namespace galvivo
             // empty state.
             if (nApproval_tot == 0 || k == 0)
             {
-                Bitmap bitmap;
-                bitmap = null; bitmap = new Bitmap(Properties.Resources.approval_column_check_off);
+                Bitmap bitmap = new Bitmap(Properties.Resources.approval_column_check_off);
                 pictureBox_AllCheck.Image = bitmap;
                 pictureBox_delete_icon.Hide();
                 label_delete.Hide();
@@ -397,7 +396,7 @@ namespace galvivo
                     {
                         item = (ssosetting_approval_item)control;
                         item.m_bCheck = false;
-                        Bitmap bitmap = null; bitmap = new Bitmap(Properties.Resources.approval_list_check_off);
+                        Bitmap bitmap = new Bitmap(Properties.Resources.approval_list_check_off);
                         item.GetCheck().Hide();
                         item.GetCheck().Image = bitmap;
                         bitmap = new Bitmap(Properties.Resources.approval_item);
@@ -410,7 +409,7 @@ namespace galvivo
                     {
                         item = (ssosetting_approval_item)control;
                         item.m_bCheck = true;
-                        Bitmap bitmap = null; bitmap = new Bitmap(Properties.Resources.approval_list_check_on);
+                        Bitmap bitmap = new Bitmap(Properties.Resources.approval_list_check_on);
                         item.GetCheck().Show();
                         item.GetCheck().Image = bitmap;
                         bitmap = new Bitmap(Properties.Resources.approval_item_select);
@@ -424,8 +423,7 @@ namespace galvivo
             }
             if(m_bAllCheck)
             {
-                Bitmap bitmap;
-                bitmap = null; bitmap = new Bitmap(Properties.Resources.approval_column_check_off);
+                Bitmap bitmap = new Bitmap(Properties.Resources.approval_column_check_off);
                 pictureBox_AllCheck.Image = bitmap;
                 pictureBox_delete_icon.Hide();
                 label_delete.Hide();
@@ -433,7 +431,7 @@ namespace galvivo
             }
             else
             {
-                Bitmap bitmap=null; bitmap = new Bitmap(Properties.Resources.approval_column_check_on);
+                Bitmap bitmap = new Bitmap(Properties.Resources.approval_column_check_on);
                 pictureBox_AllCheck.Image = bitmap;
                 pictureBox_delete_icon.Show();
                 label_delete.Show();
@@ -475,7 +473,7 @@ namespace galvivo
                 // length. An offset of 586 with 586/1172 heights puts the thumb at y 293.
                 // panelScroll_MouseDown must use the same formula, or clicks will miss the drawn
                 // thumb.
-                pos = (int)(model_Height * panel_border.VerticalScroll.Value) / dis_height;
+                pos = model_Height * panel_border.VerticalScroll.Value / dis_height;
                 SolidBrush myBrush = new SolidBrush(Color.FromArgb(138, 144, 153));
                 Pen myPen = new Pen(Color.FromArgb(138, 144, 153), 1);
 

@@ -52,9 +52,7 @@ namespace galvivo
             {
                 if (bSet)
                 {
-                    System.Drawing.Bitmap bm = null;
-
-                    bm = new System.Drawing.Bitmap(galvivo.Properties.Resources.approval_item_over);
+                    System.Drawing.Bitmap bm = new System.Drawing.Bitmap(galvivo.Properties.Resources.approval_item_over);
 
                     pictureBox_approval.Image = bm;
 
@@ -63,9 +61,7 @@ namespace galvivo
                 }
                 else
                 {
-                    System.Drawing.Bitmap bm = null;
-
-                    bm = new System.Drawing.Bitmap(galvivo.Properties.Resources.approval_item);
+                    System.Drawing.Bitmap bm = new System.Drawing.Bitmap(galvivo.Properties.Resources.approval_item);
 
                     pictureBox_approval.Image = bm;
 

@@ -48,7 +48,6 @@ namespace galvivo
 
         void RightLeftPageShow()
         {
-            Bitmap Btmp;
 
             // The left arrow is shown only from the second group of ten onward.
             if(m_nCurPageIndex >= 10)
@@ -59,8 +58,7 @@ namespace galvivo
             {
                 // A hidden arrow gets its normal image back, so a hover image does not come back
                 // when it is shown again.
-                Btmp = null;
-                Btmp = new Bitmap(Properties.Resources.left_page);
+                Bitmap Btmp = new Bitmap(Properties.Resources.left_page);
                 pictureBox_Left.Image = Btmp;
                 pictureBox_Left.Hide();
             }
@@ -72,8 +70,7 @@ namespace galvivo
             }
             else
             {
-                Btmp = null;
-                Btmp = new Bitmap(Properties.Resources.right_page);
+                Bitmap Btmp = new Bitmap(Properties.Resources.right_page);
                 pictureBox_Right.Image = Btmp;
                 pictureBox_Right.Hide();
             }
@@ -198,8 +195,7 @@ namespace galvivo
                 if(m_nCurPageIndex == -1)
                 {
                     m_nCurPageIndex = 0;
-                    Bitmap Btmp = null;
-                    Btmp = new Bitmap(Properties.Resources.select_page);
+                    Bitmap Btmp = new Bitmap(Properties.Resources.select_page);
                     pictureBox_1.Image = Btmp;
                 }
                 RightLeftPageShow();
@@ -230,8 +226,7 @@ namespace galvivo
             int nCur = (m_nCurPageIndex % 10) + 1;
             if (nCur != 1)
             {
-                Bitmap Btmp = null;
-                Btmp = new Bitmap(Properties.Resources.select_Page_over);
+                Bitmap Btmp = new Bitmap(Properties.Resources.select_Page_over);
                 pictureBox_1.Image?.Dispose();
                 pictureBox_1.Image = Btmp;
             }
@@ -251,8 +246,7 @@ namespace galvivo
             int nCur = (m_nCurPageIndex % 10) + 1;
             if (nCur != 1)
             {
-                Bitmap Btmp = null;
-                Btmp = new Bitmap(Properties.Resources.unselect_page);
+                Bitmap Btmp = new Bitmap(Properties.Resources.unselect_page);
                 pictureBox_1.Image?.Dispose();
                 pictureBox_1.Image = Btmp;
             }
@@ -268,8 +262,7 @@ namespace galvivo
             int nCur = (m_nCurPageIndex % 10) + 1;
             if (nCur != 2)
             {
-                Bitmap Btmp = null;
-                Btmp = new Bitmap(Properties.Resources.select_Page_over);
+                Bitmap Btmp = new Bitmap(Properties.Resources.select_Page_over);
                 pictureBox_2.Image?.Dispose();
                 pictureBox_2.Image = Btmp;
             }
@@ -285,8 +278,7 @@ namespace galvivo
             int nCur = (m_nCurPageIndex % 10) + 1;
             if (nCur != 2)
             {
-                Bitmap Btmp = null;
-                Btmp = new Bitmap(Properties.Resources.unselect_page);
+                Bitmap Btmp = new Bitmap(Properties.Resources.unselect_page);
                 pictureBox_2.Image?.Dispose();
                 pictureBox_2.Image = Btmp;
             }
@@ -302,8 +294,7 @@ namespace galvivo
             int nCur = (m_nCurPageIndex % 10) + 1;
             if (nCur != 3)
             {
-                Bitmap Btmp = null;
-                Btmp = new Bitmap(Properties.Resources.select_Page_over);
+                Bitmap Btmp = new Bitmap(Properties.Resources.select_Page_over);
                 pictureBox_3.Image?.Dispose();
                 pictureBox_3.Image = Btmp;
             }
@@ -319,8 +310,7 @@ namespace galvivo
             int nCur = (m_nCurPageIndex % 10) + 1;
             if (nCur != 3)
             {
-                Bitmap Btmp = null;
-                Btmp = new Bitmap(Properties.Resources.unselect_page);
+                Bitmap Btmp = new Bitmap(Properties.Resources.unselect_page);
                 pictureBox_3.Image?.Dispose();
                 pictureBox_3.Image = Btmp;
             }
@@ -336,8 +326,7 @@ namespace galvivo
             int nCur = (m_nCurPageIndex % 10) + 1;
             if (nCur != 4)
             {
-                Bitmap Btmp = null;
-                Btmp = new Bitmap(Properties.Resources.select_Page_over);
+                Bitmap Btmp = new Bitmap(Properties.Resources.select_Page_over);
                 pictureBox_4.Image?.Dispose();
                 pictureBox_4.Image = Btmp;
             }
@@ -353,8 +342,7 @@ namespace galvivo
             int nCur = (m_nCurPageIndex % 10) + 1;
             if (nCur != 4)
             {
-                Bitmap Btmp = null;
-                Btmp = new Bitmap(Properties.Resources.unselect_page);
+                Bitmap Btmp = new Bitmap(Properties.Resources.unselect_page);
                 pictureBox_4.Image?.Dispose();
                 pictureBox_4.Image = Btmp;
             }
@@ -370,8 +358,7 @@ namespace galvivo
             int nCur = (m_nCurPageIndex % 10) + 1;
             if (nCur != 5)
             {
-                Bitmap Btmp = null;
-                Btmp = new Bitmap(Properties.Resources.select_Page_over);
+                Bitmap Btmp = new Bitmap(Properties.Resources.select_Page_over);
                 pictureBox_5.Image?.Dispose();
                 pictureBox_5.Image = Btmp;
             }
@@ -387,8 +374,7 @@ namespace galvivo
             int nCur = (m_nCurPageIndex % 10) + 1;
             if (nCur != 5)
             {
-                Bitmap Btmp = null;
-                Btmp = new Bitmap(Properties.Resources.unselect_page);
+                Bitmap Btmp = new Bitmap(Properties.Resources.unselect_page);
                 pictureBox_5.Image?.Dispose();
                 pictureBox_5.Image = Btmp;
             }
@@ -404,8 +390,7 @@ namespace galvivo
             int nCur = (m_nCurPageIndex % 10) + 1;
             if (nCur != 6)
             {
-                Bitmap Btmp = null;
-                Btmp = new Bitmap(Properties.Resources.select_Page_over);
+                Bitmap Btmp = new Bitmap(Properties.Resources.select_Page_over);
                 pictureBox_6.Image?.Dispose();
                 pictureBox_6.Image = Btmp;
             }
@@ -421,8 +406,7 @@ namespace galvivo
             int nCur = (m_nCurPageIndex % 10) + 1;
             if (nCur != 6)
             {
-                Bitmap Btmp = null;
-                Btmp = new Bitmap(Properties.Resources.unselect_page);
+                Bitmap Btmp = new Bitmap(Properties.Resources.unselect_page);
                 pictureBox_6.Image?.Dispose();
                 pictureBox_6.Image = Btmp;
             }
@@ -438,8 +422,7 @@ namespace galvivo
             int nCur = (m_nCurPageIndex % 10) + 1;
             if (nCur != 7)
             {
-                Bitmap Btmp = null;
-                Btmp = new Bitmap(Properties.Resources.select_Page_over);
+                Bitmap Btmp = new Bitmap(Properties.Resources.select_Page_over);
                 pictureBox_7.Image?.Dispose();
                 pictureBox_7.Image = Btmp;
             }
@@ -455,8 +438,7 @@ namespace galvivo
             int nCur = (m_nCurPageIndex % 10) + 1;
             if (nCur != 7)
             {
-                Bitmap Btmp = null;
-                Btmp = new Bitmap(Properties.Resources.unselect_page);
+                Bitmap Btmp = new Bitmap(Properties.Resources.unselect_page);
                 pictureBox_7.Image?.Dispose();
                 pictureBox_7.Image = Btmp;
             }
@@ -472,8 +454,7 @@ namespace galvivo
             int nCur = (m_nCurPageIndex % 10) + 1;
             if (nCur != 8)
             {
-                Bitmap Btmp = null;
-                Btmp = new Bitmap(Properties.Resources.select_Page_over);
+                Bitmap Btmp = new Bitmap(Properties.Resources.select_Page_over);
                 pictureBox_8.Image?.Dispose();
                 pictureBox_8.Image = Btmp;
             }
@@ -489,8 +470,7 @@ namespace galvivo
             int nCur = (m_nCurPageIndex % 10) + 1;
             if (nCur != 8)
             {
-                Bitmap Btmp = null;
-                Btmp = new Bitmap(Properties.Resources.unselect_page);
+                Bitmap Btmp = new Bitmap(Properties.Resources.unselect_page);
                 pictureBox_8.Image?.Dispose();
                 pictureBox_8.Image = Btmp;
             }
@@ -506,8 +486,7 @@ namespace galvivo
             int nCur = (m_nCurPageIndex % 10) + 1;
             if (nCur != 9)
             {
-                Bitmap Btmp = null;
-                Btmp = new Bitmap(Properties.Resources.select_Page_over);
+                Bitmap Btmp = new Bitmap(Properties.Resources.select_Page_over);
                 pictureBox_9.Image?.Dispose();
                 pictureBox_9.Image = Btmp;
             }
@@ -523,8 +502,7 @@ namespace galvivo
             int nCur = (m_nCurPageIndex % 10) + 1;
             if (nCur != 9)
             {
-                Bitmap Btmp = null;
-                Btmp = new Bitmap(Properties.Resources.unselect_page);
+                Bitmap Btmp = new Bitmap(Properties.Resources.unselect_page);
                 pictureBox_9.Image?.Dispose();
                 pictureBox_9.Image = Btmp;
             }
@@ -540,8 +518,7 @@ namespace galvivo
             int nCur = (m_nCurPageIndex % 10) + 1;
             if (nCur != 10)
             {
-                Bitmap Btmp = null;
-                Btmp = new Bitmap(Properties.Resources.select_Page_over);
+                Bitmap Btmp = new Bitmap(Properties.Resources.select_Page_over);
                 pictureBox_10.Image?.Dispose();
                 pictureBox_10.Image = Btmp;
             }
@@ -557,8 +534,7 @@ namespace galvivo
             int nCur = (m_nCurPageIndex % 10) + 1;
             if (nCur != 10)
             {
-                Bitmap Btmp = null;
-                Btmp = new Bitmap(Properties.Resources.unselect_page);
+                Bitmap Btmp = new Bitmap(Properties.Resources.unselect_page);
                 pictureBox_10.Image?.Dispose();
                 pictureBox_10.Image = Btmp;
             }
@@ -575,8 +551,7 @@ namespace galvivo
             int nCur = (m_nCurPageIndex / 10);
             if (nCur < m_nTotPage)
             {
-                Bitmap Btmp = null;
-                Btmp = new Bitmap(Properties.Resources.right_page_over);
+                Bitmap Btmp = new Bitmap(Properties.Resources.right_page_over);
                 pictureBox_Right.Image?.Dispose();
                 pictureBox_Right.Image = Btmp;
             }
@@ -591,8 +566,7 @@ namespace galvivo
             int nCur = (m_nCurPageIndex / 10);
             if (nCur < m_nTotPage)
             {
-                Bitmap Btmp = null;
-                Btmp = new Bitmap(Properties.Resources.right_page);
+                Bitmap Btmp = new Bitmap(Properties.Resources.right_page);
                 pictureBox_Right.Image?.Dispose();
                 pictureBox_Right.Image = Btmp;
             }
@@ -608,8 +582,7 @@ namespace galvivo
             // RightLeftPageShow uses.
             if (m_nCurPageIndex >= 10)
             {
-                Bitmap Btmp = null;
-                Btmp = new Bitmap(Properties.Resources.left_page_over);
+                Bitmap Btmp = new Bitmap(Properties.Resources.left_page_over);
                 pictureBox_Left.Image?.Dispose();
                 pictureBox_Left.Image = Btmp;
             }
@@ -623,8 +596,7 @@ namespace galvivo
             }
             if (m_nCurPageIndex >= 10)
             {
-                Bitmap Btmp = null;
-                Btmp = new Bitmap(Properties.Resources.left_page);
+                Bitmap Btmp = new Bitmap(Properties.Resources.left_page);
                 pictureBox_Left.Image?.Dispose();
                 pictureBox_Left.Image = Btmp;
             }
@@ -633,12 +605,8 @@ namespace galvivo
 
         void ActionClick(int nIndex)
         {
-            Bitmap BtmpBlue = null;
-            Bitmap BtmpWhite = null;
-
-
-            BtmpBlue = new Bitmap(Properties.Resources.unselect_page);
-            BtmpWhite = new Bitmap(Properties.Resources.select_page);
+            Bitmap BtmpUnselect = new Bitmap(Properties.Resources.unselect_page);
+            Bitmap BtmpSelect = new Bitmap(Properties.Resources.select_page);
 
             // The old selection is cleared before m_nCurPageIndex changes, because both use the
             // same slot formula. nCur is the 1-based slot within the current group of ten, so
@@ -646,86 +614,86 @@ namespace galvivo
             int nCur = (m_nCurPageIndex % 10) + 1;
             if (nCur == 1)
             {
-                pictureBox_1.Image = BtmpBlue;
+                pictureBox_1.Image = BtmpUnselect;
             }
             else if (nCur == 2)
             {
-                pictureBox_2.Image = BtmpBlue;
+                pictureBox_2.Image = BtmpUnselect;
             }
             else if (nCur == 3)
             {
-                pictureBox_3.Image = BtmpBlue;
+                pictureBox_3.Image = BtmpUnselect;
             }
             else if (nCur == 4)
             {
-                pictureBox_4.Image = BtmpBlue;
+                pictureBox_4.Image = BtmpUnselect;
             }
             else if (nCur == 5)
             {
-                pictureBox_5.Image = BtmpBlue;
+                pictureBox_5.Image = BtmpUnselect;
             }
             else if (nCur == 6)
             {
-                pictureBox_6.Image = BtmpBlue;
+                pictureBox_6.Image = BtmpUnselect;
             }
             else if (nCur == 7)
             {
-                pictureBox_7.Image = BtmpBlue;
+                pictureBox_7.Image = BtmpUnselect;
             }
             else if (nCur == 8)
             {
-                pictureBox_8.Image = BtmpBlue;
+                pictureBox_8.Image = BtmpUnselect;
             }
             else if (nCur == 9)
             {
-                pictureBox_9.Image = BtmpBlue;
+                pictureBox_9.Image = BtmpUnselect;
             }
             else if (nCur == 10)
             {
-                pictureBox_10.Image = BtmpBlue;
+                pictureBox_10.Image = BtmpUnselect;
             }
 
             m_nCurPageIndex = nIndex;
             nCur = (m_nCurPageIndex % 10) + 1;
             if(nCur == 1)
             {
-                pictureBox_1.Image = BtmpWhite;
+                pictureBox_1.Image = BtmpSelect;
             }
             else if(nCur == 2)
             {
-                pictureBox_2.Image = BtmpWhite;
+                pictureBox_2.Image = BtmpSelect;
             }
             else if (nCur == 3)
             {
-                pictureBox_3.Image = BtmpWhite;
+                pictureBox_3.Image = BtmpSelect;
             }
             else if (nCur == 4)
             {
-                pictureBox_4.Image = BtmpWhite;
+                pictureBox_4.Image = BtmpSelect;
             }
             else if (nCur == 5)
             {
-                pictureBox_5.Image = BtmpWhite;
+                pictureBox_5.Image = BtmpSelect;
             }
             else if (nCur == 6)
             {
-                pictureBox_6.Image = BtmpWhite;
+                pictureBox_6.Image = BtmpSelect;
             }
             else if (nCur == 7)
             {
-                pictureBox_7.Image = BtmpWhite;
+                pictureBox_7.Image = BtmpSelect;
             }
             else if (nCur == 8)
             {
-                pictureBox_8.Image = BtmpWhite;
+                pictureBox_8.Image = BtmpSelect;
             }
             else if (nCur == 9)
             {
-                pictureBox_9.Image = BtmpWhite;
+                pictureBox_9.Image = BtmpSelect;
             }
             else if (nCur == 10)
             {
-                pictureBox_10.Image = BtmpWhite;
+                pictureBox_10.Image = BtmpSelect;
             }
             // All ten buttons are repainted so their numbers pick up the new selection and hover
             // colours in ShowPagenum.
@@ -844,15 +812,15 @@ namespace galvivo
                     // same range m_nMousePageIndex holds.
                     if (m_nMousePageIndex == (nPage - 1) % 10)
                     {
-                        SolidBrush oRed = new SolidBrush(Color.FromArgb(49, 130, 246));
-                        e.Graphics.DrawString(strPage, myFont, oRed, rectangle, stringFormat);
-                        oRed.Dispose();
+                        SolidBrush oBlue = new SolidBrush(Color.FromArgb(49, 130, 246));
+                        e.Graphics.DrawString(strPage, myFont, oBlue, rectangle, stringFormat);
+                        oBlue.Dispose();
                     }
                     else
                     {
-                        SolidBrush oBlue = new SolidBrush(Color.FromArgb(98, 105, 115));
-                        e.Graphics.DrawString(strPage, myFont, oBlue, rectangle, stringFormat);
-                        oBlue.Dispose();
+                        SolidBrush oGray = new SolidBrush(Color.FromArgb(98, 105, 115));
+                        e.Graphics.DrawString(strPage, myFont, oGray, rectangle, stringFormat);
+                        oGray.Dispose();
                     }
                 }
             }
@@ -860,73 +828,63 @@ namespace galvivo
 
         private void pictureBox_1_paint(object sender, PaintEventArgs e)
         {
-            int nPage = 0;
             // The shown number is 1-based: the group start plus the slot. At index 23 this button
             // shows "21" and the tenth shows "30".
-            nPage = (m_nCurPageIndex / 10) * 10 + 1;
+            int nPage = (m_nCurPageIndex / 10) * 10 + 1;
             ShowPagenum(nPage, e);
         }
 
         private void pictureBox_2_paint(object sender, PaintEventArgs e)
         {
-            int nPage = 0;
-            nPage = (m_nCurPageIndex / 10) * 10 + 2;
+            int nPage = (m_nCurPageIndex / 10) * 10 + 2;
             ShowPagenum(nPage, e);
         }
 
         private void pictureBox_3_paint(object sender, PaintEventArgs e)
         {
-            int nPage = 0;
-            nPage = (m_nCurPageIndex / 10) * 10 + 3;
+            int nPage = (m_nCurPageIndex / 10) * 10 + 3;
             ShowPagenum(nPage, e);
         }
 
         private void pictureBox_4_paint(object sender, PaintEventArgs e)
         {
-            int nPage = 0;
-            nPage = (m_nCurPageIndex / 10) * 10 + 4;
+            int nPage = (m_nCurPageIndex / 10) * 10 + 4;
             ShowPagenum(nPage, e);
         }
 
         private void pictureBox_5_paint(object sender, PaintEventArgs e)
         {
-            int nPage = 0;
-            nPage = (m_nCurPageIndex / 10) * 10 + 5;
+            int nPage = (m_nCurPageIndex / 10) * 10 + 5;
             ShowPagenum(nPage, e);
         }
 
         private void pictureBox_6_paint(object sender, PaintEventArgs e)
         {
-            int nPage = 0;
-            nPage = (m_nCurPageIndex / 10) * 10 + 6;
+            int nPage = (m_nCurPageIndex / 10) * 10 + 6;
             ShowPagenum(nPage, e);
         }
 
         private void pictureBox_7_paint(object sender, PaintEventArgs e)
         {
-            int nPage = 0;
-            nPage = (m_nCurPageIndex / 10) * 10 + 7;
+            int nPage = (m_nCurPageIndex / 10) * 10 + 7;
             ShowPagenum(nPage, e);
         }
 
         private void pictureBox_8_paint(object sender, PaintEventArgs e)
         {
-            int nPage = 0;
-            nPage = (m_nCurPageIndex / 10) * 10 + 8;
+            int nPage = (m_nCurPageIndex / 10) * 10 + 8;
             ShowPagenum(nPage, e);
         }
 
         private void pictureBox_9_paint(object sender, PaintEventArgs e)
         {
-            int nPage = 0;
-            nPage = (m_nCurPageIndex / 10) * 10 + 9;
+            int nPage = (m_nCurPageIndex / 10) * 10 + 9;
             ShowPagenum(nPage, e);
         }
 
         private void pictureBox_10_paint(object sender, PaintEventArgs e)
         {
-            int nPage = 0;
-            nPage = (m_nCurPageIndex / 10) * 10 + 10;
+            int nPage = (m_nCurPageIndex / 10) * 10 + 10;
             ShowPagenum(nPage, e);
         }
     }
