@@ -249,36 +249,28 @@ namespace galvivo
         // ----- S_SS_08.Event -----
         private void pictureBox_securityLevel_Hover(object sender, EventArgs e)
         {
-            Bitmap bmPolicy = null;
-
-            bmPolicy = new Bitmap(galvivo.Properties.Resources.ssosetting_combo_securitylevel_activate);
+            Bitmap bmPolicy = new Bitmap(galvivo.Properties.Resources.ssosetting_combo_securitylevel_activate);
             pictureBox_securityLevel.Image?.Dispose();
             pictureBox_securityLevel.Image = bmPolicy;
         }
 
         private void pictureBox_securityLevel_Leave(object sender, EventArgs e)
         {
-            Bitmap bmPolicy = null;
-
-            bmPolicy = new Bitmap(galvivo.Properties.Resources.ssosetting_combo_securitylevel_deactivate);
+            Bitmap bmPolicy = new Bitmap(galvivo.Properties.Resources.ssosetting_combo_securitylevel_deactivate);
             pictureBox_securityLevel.Image?.Dispose();
             pictureBox_securityLevel.Image = bmPolicy;
         }
 
         private void pictureBox_State_Hover(object sender, EventArgs e)
         {
-            Bitmap bmPolicy = null;
-
-            bmPolicy = new Bitmap(galvivo.Properties.Resources.ssosetting_combo_state_activate);
+            Bitmap bmPolicy = new Bitmap(galvivo.Properties.Resources.ssosetting_combo_state_activate);
             pictureBox_State.Image?.Dispose();
             pictureBox_State.Image = bmPolicy;
         }
 
         private void pictureBox_State_Leave(object sender, EventArgs e)
         {
-            Bitmap bmPolicy = null;
-
-            bmPolicy = new Bitmap(galvivo.Properties.Resources.ssosetting_combo_state_deactivate);
+            Bitmap bmPolicy = new Bitmap(galvivo.Properties.Resources.ssosetting_combo_state_deactivate);
             pictureBox_State.Image?.Dispose();
             pictureBox_State.Image = bmPolicy;
         }
@@ -317,7 +309,6 @@ namespace galvivo
             // FromHrgn copies the region, so its handle is deleted once the copy is made.
             DeleteObject(hRgn);
 
-            //2. ToolStripControlHost Setting
             ToolStripControlHost tool = new ToolStripControlHost(psecuritylevel_list)
             {
                 Margin = Padding.Empty,
@@ -327,7 +318,6 @@ namespace galvivo
             psecuritylevel_list.securitylevel_ComboListItem_Click -= SecurityLevelComboListItem_Click;
             psecuritylevel_list.securitylevel_ComboListItem_Click += SecurityLevelComboListItem_Click;
             _toolStripDropDown_SecurityLevel.Items.Add(tool);
-            //3. SecurityLevel Tooltip Show
             Point p = this.PointToScreen(pictureBox_securityLevel.Location);
             // The drop-down opens 3 px left of the picture box and 8 px below its bottom edge.
             // Show takes a screen point.
@@ -350,7 +340,6 @@ namespace galvivo
             };
             DeleteObject(hRgn);
 
-            //2. ToolStripControlHost Setting
             ToolStripControlHost tool = new ToolStripControlHost(pSSOStateList)
             {
                 Margin = Padding.Empty,
@@ -361,7 +350,6 @@ namespace galvivo
             pSSOStateList.SSOState_ComboListItem_Click += SSOStateComboListItem_Click;
             _toolStripDropDown_SSOState.Items.Add(tool);
 
-            //3. SSOState Tooltip Show
             Point p = this.PointToScreen(pictureBox_State.Location);
             p.Offset(-3, pictureBox_State.Height + 8);
             _toolStripDropDown_SSOState.Show(p);
@@ -1145,8 +1133,7 @@ namespace galvivo
 
         private void SecurityLevelComboListItem_Click(object sender, EventArgs e)
         {
-            string strSelItem = psecuritylevel_list.m_strCurLabel;
-            labelSecLevel.Text = strSelItem;
+            labelSecLevel.Text = psecuritylevel_list.m_strCurLabel;
 
             ShowPolicyUpdate();
 
@@ -1155,8 +1142,7 @@ namespace galvivo
 
         public void SSOStateComboListItem_Click(object sender, EventArgs e)
         {
-            string strSelItem = pSSOStateList.m_strCurLabel;
-            labelSSOState.Text = strSelItem;
+            labelSSOState.Text = pSSOStateList.m_strCurLabel;
             ShowPolicyUpdate();
 
             _toolStripDropDown_SSOState.Close();
@@ -1378,7 +1364,7 @@ namespace galvivo
 
                 int nValue = 0;
 
-                string strKey = (string)listKey[i];
+                string strKey = listKey[i];
 
                 // Row text defaults to the capture label, and only the virtual-printer value
                 // switches it. SetResource must run before SetJson, or the rows are built with
@@ -1387,7 +1373,7 @@ namespace galvivo
 
                 if (dicFSPList.ContainsKey(strKey))
                 {
-                    nValue = (int)dicFSPList[strKey];
+                    nValue = dicFSPList[strKey];
                 }
 
                 if (nValue == (int)enumFSPInfo.DEFINE_VIRTUAL_PRINTER)
